@@ -1,0 +1,23 @@
+ using ProtoBuf;
+
+/// <summary>
+/// Seeds for generating a base layout.
+/// </summary>
+[ProtoContract]
+public class BaseLayoutRandomSeedsMessage
+{
+    int[] _randomSeeds;
+
+    public BaseLayoutRandomSeedsMessage()
+    {
+    }
+
+    /// <summary>
+    /// Empty and null are indistinguishable on the wire.
+    /// </summary>
+    [ProtoMember(1)]
+    public int[] randomSeeds
+    {
+        set {}
+    }
+}

@@ -1,0 +1,17 @@
+using ProtoBuf;
+
+/// <summary>
+/// The single tag 1 string is omitted on the wire when null.
+/// </summary>
+[ProtoContract]
+public class SaveAsAction
+{	
+	public SaveAsAction()
+	{}
+		
+	public SaveAsAction(string name)
+	{}
+	
+	[ProtoMember(1)]
+	public string saveName {set;private get;}	
+}

@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+/// <summary>
+/// Users travel as one string field under tag 1.
+/// </summary>
+[ProtoContract]
+public class UserList
+{
+	[ProtoMember(1)]
+	public string users {set;private get;}
+}

@@ -1,0 +1,30 @@
+/// <summary>
+/// Integer grid coordinate for map cells.
+/// </summary>
+public struct Vector2i
+{
+	public int x;
+
+	public int y;
+
+	public Vector2i(int xx, int yy) : this()
+	{
+	}
+}
+/// <summary>
+/// Named base layout unlocked at an HQ level and tied to a grid slot.
+/// </summary>
+public struct BaseLayout
+{
+	public string name;
+
+	public string id;
+
+	public byte levelRequirement;
+
+	public byte gridIndex;
+
+	public BaseLayout(string shownName, string internalId, byte hqLevel, byte gridIndex) : this()
+	{
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+
+/// <summary>
+/// Destroyable scenery type; it has a default, an id and a copy-style constructor like the other
+/// scenery types.
+/// </summary>
+[Serializable]
+public class Rock01 : DestroyableBase
+{
+	public Rock01()
+	{
+	}
+
+	public Rock01(int id)
+	{
+	}
+
+	public Rock01(Rock01 previous)
+	{
+	}
+}

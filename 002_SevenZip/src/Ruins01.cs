@@ -1,0 +1,21 @@
+using System;
+
+/// <summary>
+/// Destroyable scenery type; the constructor taking a previous instance has the same shape as its
+/// siblings.
+/// </summary>
+[Serializable]
+public class Ruins01 : DestroyableBase
+{
+	public Ruins01()
+	{
+	}
+
+	public Ruins01(int id)
+	{
+	}
+
+	public Ruins01(Ruins01 previous)
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class SaveFileConverter : MonoBehaviour
+{
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

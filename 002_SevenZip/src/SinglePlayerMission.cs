@@ -1,0 +1,35 @@
+using System;
+
+/// <summary>
+/// One single-player level with its loot limits, stars and unlock state.
+/// </summary>
+[Serializable]
+public class SinglePlayerMission 
+{
+	public string levelName;
+	
+	public int maxCoins;
+	
+	public int maxSupplies;
+
+	public bool passed;
+	
+	public bool unlocked;
+	
+	public int stars;
+	
+	public int stolenCoins;
+		
+	public int stolenSupplies;
+
+	/// <summary>
+	/// The body is empty, so the arguments are not stored in the fields.
+	/// </summary>
+	public SinglePlayerMission( string levelName, int maxCoins, int maxSupplies )
+	{	
+	}
+	
+	public SinglePlayerMission() 
+	{	
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+/// <summary>
+/// Destroyable scenery type with default, id and previous-instance constructors.
+/// </summary>
+[Serializable]
+public class Tree03 : DestroyableBase
+{
+	public Tree03()
+	{
+	}
+
+	public Tree03(int id)
+	{
+	}
+
+	public Tree03(Tree03 previous)
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+/// <summary>
+/// Destroyable scenery type with default, id and previous-instance constructors.
+/// </summary>
+[Serializable]
+public class Tree04 : DestroyableBase
+{
+	public Tree04()
+	{
+	}
+
+	public Tree04(int id)
+	{
+	}
+
+	public Tree04(Tree04 previous)
+	{
+	}
+}
