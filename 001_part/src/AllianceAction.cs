@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Wire contract for an alliance action on another user. Each ProtoMember number identifies its
@@ -18,18 +19,21 @@ public class AllianceAction
     public AllianceAction() {}
     public AllianceAction(long targetUserId, byte actionType, DateTime timestamp)
     {
+        _targetUserId = targetUserId;
+        _actionType = actionType;
+        _timestamp = timestamp;
     }
 
     [ProtoMember(1)]
     public long targetUserId
     {
-        set {}
+        get { return _targetUserId; } set { _targetUserId = value; }
     }
 
     [ProtoMember(2)]
     public byte actionType
     {
-        set {}
+        get { return _actionType; } set { _actionType = value; }
     }
     /// <summary>
     /// DateTime uses protobuf-net's own encoding, not the standard protobuf Timestamp type.
@@ -37,6 +41,8 @@ public class AllianceAction
     [ProtoMember(3)]
     public DateTime timestamp
     {
-        set {}
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, AllianceAction obj) { ProtoFields.Write(writer, obj); }
 }

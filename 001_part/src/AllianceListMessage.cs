@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Alliance list sent as one array per attribute rather than as an array of entries.
@@ -33,43 +34,43 @@ public class AllianceListMessage
     [ProtoMember(1)]
     public string[] names
     {
-        set{}
+        get { return _names; } set { _names = value; }
     }
 
     [ProtoMember(2)]
     public long[] ids
     {
-        set{}
+        get { return _ids; } set { _ids = value; }
     }
 
     [ProtoMember(3)]
     public int[] battleRanks
     {
-        set {}
+        get { return _battleRanks; } set { _battleRanks = value; }
     }
 
     [ProtoMember(4)]
     public int[] playerCounts
     {
-        set {}
+        get { return _playerCounts; } set { _playerCounts = value; }
     }
 
     [ProtoMember(5)]
     public int[] minRanks
     {
-        set{}
+        get { return _minRanks; } set { _minRanks = value; }
     }
 
     [ProtoMember(6)]
     public string[] description
     {
-        set {}
+        get { return _description; } set { _description = value; }
     }
 
     [ProtoMember(7)]
     public int[] types
     {
-        set { }
+        get { return _types; } set { _types = value; }
     }
 
     /// <summary>
@@ -79,13 +80,13 @@ public class AllianceListMessage
     [ProtoMember(8)]
     public short[] flagFrames
     {
-        set { }
+        get { return _flagFrames; } set { _flagFrames = value; }
     }
 
     [ProtoMember(9)]
     public short[] flagBanners
     {
-        set {}
+        get { return _flagBanners; } set { _flagBanners = value; }
     }
 	
 	/// <summary>
@@ -94,6 +95,8 @@ public class AllianceListMessage
 	[ProtoMember(10)]
     public int[] totalWarBullets
     {
-        set { }
+        get { return _totalWarBullets; } set { _totalWarBullets = value; }
     }
+
+	internal static void Serialize(ProtoWriter writer, AllianceListMessage obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Member list for an alliance, sent as one array per attribute.
@@ -25,30 +26,32 @@ public class AllianceUsers
     [ProtoMember(1)]
     public string[] names
     {
-        set {}
+        get { return _names; } set { _names = value; }
     }
 
     [ProtoMember(2)]
     public long[] ids
     {
-        set{}
+        get { return _ids; } set { _ids = value; }
     }
 
     [ProtoMember(3)]
     public int[] statuses
     {
-        set {}
+        get { return _statuses; } set { _statuses = value; }
     }
 
     [ProtoMember(4)]
     public int[] battleRanks
     {
-        set {}
+        get { return _battleRanks; } set { _battleRanks = value; }
     }
 
     [ProtoMember(5)]
     public int[] levels
     {
-        set {}
+        get { return _levels; } set { _levels = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, AllianceUsers obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// Adds a unit type to a slot or removes one from it.
@@ -14,18 +15,24 @@ public class AllocateUnitAction
     DateTime _timestamp;
 
     public AllocateUnitAction() { }
-    public AllocateUnitAction(byte slot, byte unitType, bool adding, DateTime timestamp){}
+    public AllocateUnitAction(byte slot, byte unitType, bool adding, DateTime timestamp)
+    {
+        _slot = slot;
+        _unitType = unitType;
+        _adding = adding;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public byte slot
     {
-        set { }
+        get { return _slot; } set { _slot = value; }
     }
 
     [ProtoMember(2)]
     public byte unitType
     {
-        set { }
+        get { return _unitType; } set { _unitType = value; }
     }
 
     /// <summary>
@@ -34,7 +41,7 @@ public class AllocateUnitAction
     [ProtoMember(3)]
     public bool adding
     {
-        set { }
+        get { return _adding; } set { _adding = value; }
     }
 
     /// <summary>
@@ -43,6 +50,8 @@ public class AllocateUnitAction
     [ProtoMember(4)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, AllocateUnitAction obj) { ProtoFields.Write(writer, obj); }
 }

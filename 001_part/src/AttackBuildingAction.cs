@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// One unit, identified by slot, attacks one building.
@@ -15,18 +16,23 @@ public class AttackBuildingAction
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public AttackBuildingAction() {}
-    public AttackBuildingAction(int attackerSlot, int buildingId, DateTime timestamp){}
+    public AttackBuildingAction(int attackerSlot, int buildingId, DateTime timestamp)
+    {
+        _attackerSlot = attackerSlot;
+        _buildingId = buildingId;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public int attackerSlot
     {
-        set { }
+        get { return _attackerSlot; } set { _attackerSlot = value; }
     }
 
     [ProtoMember(2)]
     public int buildingId
     {
-        set { }
+        get { return _buildingId; } set { _buildingId = value; }
     }
 
     /// <summary>
@@ -35,6 +41,8 @@ public class AttackBuildingAction
     [ProtoMember(3)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, AttackBuildingAction obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
  using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Seeds for generating a base layout.
@@ -18,6 +19,8 @@ public class BaseLayoutRandomSeedsMessage
     [ProtoMember(1)]
     public int[] randomSeeds
     {
-        set {}
+        get { return _randomSeeds; } set { _randomSeeds = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, BaseLayoutRandomSeedsMessage obj) { ProtoFields.Write(writer, obj); }
 }

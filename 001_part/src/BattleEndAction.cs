@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// Battle end marker that carries only a time.
@@ -10,7 +11,10 @@ public class BattleEndAction
     DateTime _timestamp;
 
     public BattleEndAction() {}
-    public BattleEndAction(DateTime timestamp){}
+    public BattleEndAction(DateTime timestamp)
+    {
+        _timestamp = timestamp;
+    }
 
     /// <summary>
     /// DateTime uses protobuf-net's encoding.
@@ -18,6 +22,8 @@ public class BattleEndAction
     [ProtoMember(1)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, BattleEndAction obj) { ProtoFields.Write(writer, obj); }
 }

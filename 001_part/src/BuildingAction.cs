@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// An action code applied to a building, identified by id.
@@ -15,18 +16,23 @@ public class BuildingAction
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public BuildingAction() {}
-    public BuildingAction(int id, int buildingAction, DateTime timestamp){}
+    public BuildingAction(int id, int buildingAction, DateTime timestamp)
+    {
+        _id = id;
+        _buildingAction = buildingAction;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public int id
     {
-        set { }
+        get { return _id; } set { _id = value; }
     }
 
     [ProtoMember(2)]
     public int buildingAction
     {
-        set { }
+        get { return _buildingAction; } set { _buildingAction = value; }
     }
 
     /// <summary>
@@ -35,6 +41,8 @@ public class BuildingAction
     [ProtoMember(3)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, BuildingAction obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// A hit on a building reported by the client, including the client's own resulting hit points.
@@ -22,36 +23,45 @@ public class BuildingDamageAction
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public BuildingDamageAction() { }
-    public BuildingDamageAction(int buildingId, int attackerUnitId, float damageBonus, int cardType, float damageReduction, float clientBuildingHpAfterHit, DateTime timestamp) { }
+    public BuildingDamageAction(int buildingId, int attackerUnitId, float damageBonus, int cardType, float damageReduction, float clientBuildingHpAfterHit, DateTime timestamp)
+    {
+        _buildingId = buildingId;
+        _attackerUnitId = attackerUnitId;
+        _damageBonus = damageBonus;
+        _cardType = cardType;
+        _damageReduction = damageReduction;
+        _clientBuildingHpAfterHit = clientBuildingHpAfterHit;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public int buildingId
     {
-        set { }
+        get { return _buildingId; } set { _buildingId = value; }
     }
 
     [ProtoMember(2)]
     public int attackerUnitId
     {
-        set { }
+        get { return _attackerUnitId; } set { _attackerUnitId = value; }
     }
 
 	[ProtoMember(3)]
     public float damageBonus
     {
-        set { }
+        get { return _damageBonus; } set { _damageBonus = value; }
     }
 
 	[ProtoMember(4)]
     public int cardType
     {
-        set { }
+        get { return _cardType; } set { _cardType = value; }
     }
 
 	[ProtoMember(5)]
     public float damageReduction
     {
-        set { }
+        get { return _damageReduction; } set { _damageReduction = value; }
     }
 
 	/// <summary>
@@ -60,7 +70,7 @@ public class BuildingDamageAction
 	[ProtoMember(6)]
     public float clientBuildingHpAfterHit
     {
-        set { }
+        get { return _clientBuildingHpAfterHit; } set { _clientBuildingHpAfterHit = value; }
     }
 
     /// <summary>
@@ -69,6 +79,8 @@ public class BuildingDamageAction
     [ProtoMember(7)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+	internal static void Serialize(ProtoWriter writer, BuildingDamageAction obj) { ProtoFields.Write(writer, obj); }
 }

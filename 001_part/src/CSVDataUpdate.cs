@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Carries the game's data tables as CSV strings, plus an MD5 string at tag 1.
@@ -36,12 +37,15 @@ public class CSVDataUpdate
     /// <summary>
     /// This overload takes only the MD5 string.
     /// </summary>
-    public CSVDataUpdate(string csvDataMD5)  {}
+    public CSVDataUpdate(string csvDataMD5)
+    {
+        _csvDataMD5 = csvDataMD5;
+    }
 
     [ProtoMember(1)]
     public string csvDataMD5
     {
-        set {}
+        get { return _csvDataMD5; } set { _csvDataMD5 = value; }
     }
 
     /// <summary>
@@ -50,55 +54,55 @@ public class CSVDataUpdate
     [ProtoMember(2)]
     public string unitsData
     {
-        set {}
+        get { return _unitsData; } set { _unitsData = value; }
     }
 
     [ProtoMember(3)]
     public string buildingsData
     {
-        set {}
+        get { return _buildingsData; } set { _buildingsData = value; }
     }
 
     [ProtoMember(4)]
     public string buildingsAmountData
     {
-        set {}
+        get { return _buildingsAmountData; } set { _buildingsAmountData = value; }
     }
 
     [ProtoMember(5)]
     public string generalData
     {
-        set {}
+        get { return _generalData; } set { _generalData = value; }
     }
 
     [ProtoMember(6)]
     public string battleCardsData
     {
-        set {}
+        get { return _battleCardsData; } set { _battleCardsData = value; }
     }
 
     [ProtoMember(7)]
     public string campaignsData
     {
-        set {}
+        get { return _campaignsData; } set { _campaignsData = value; }
     }
 
     [ProtoMember(8)]
     public string unitUpdatesData
     {
-        set {}
+        get { return _unitUpdatesData; } set { _unitUpdatesData = value; }
     }
 
     [ProtoMember(9)]
     public string unitPricesData
     {
-        set {}
+        get { return _unitPricesData; } set { _unitPricesData = value; }
     }
 
     [ProtoMember(10)]
     public string achievementsData
     {
-        set {}
+        get { return _achievementsData; } set { _achievementsData = value; }
     }
 
 	/// <summary>
@@ -108,31 +112,31 @@ public class CSVDataUpdate
 	[ProtoMember(11)]
     public string destroyablesData
     {
-        set {}
+        get { return _destroyablesData; } set { _destroyablesData = value; }
     }
 
 	[ProtoMember(12)]
     public string unitUpgradeHqData
     {
-        set {}
+        get { return _unitUpgradeHqData; } set { _unitUpgradeHqData = value; }
     }
 
 	[ProtoMember(13)]
     public string battleCardsUpgradeHqData
     {
-        set {}
+        get { return _battleCardsUpgradeHqData; } set { _battleCardsUpgradeHqData = value; }
     }
 	
 	[ProtoMember(14)]
     public string decorationsData
     {
-        set {}
+        get { return _decorationsData; } set { _decorationsData = value; }
     }
 	
 	[ProtoMember(15)]
     public string leagueValuesData
     {
-        set {}
+        get { return _leagueValuesData; } set { _leagueValuesData = value; }
     }
 	
 	/// <summary>
@@ -141,6 +145,8 @@ public class CSVDataUpdate
 	[ProtoMember(16)]
     public string profanityData
     {
-        set {}
+        get { return _profanityData; } set { _profanityData = value; }
     }
+
+	internal static void Serialize(ProtoWriter writer, CSVDataUpdate obj) { ProtoFields.Write(writer, obj); }
 }

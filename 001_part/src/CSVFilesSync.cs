@@ -1,4 +1,5 @@
  using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// MD5 strings for eight data tables.
@@ -28,43 +29,43 @@ public class CSVFilesSync
     [ProtoMember(1)]
     public string buildingMd5
     {
-        set { }
+        get { return _buildingMd5; } set { _buildingMd5 = value; }
     }
 
     [ProtoMember(2)]
     public string buildingAmountMd5
     {
-        set { }
+        get { return _buildingAmountMd5; } set { _buildingAmountMd5 = value; }
     }
 
     [ProtoMember(3)]
     public string unitMd5
     {
-        set { }
+        get { return _unitMd5; } set { _unitMd5 = value; }
     }
 
     [ProtoMember(4)]
     public string generalMd5
     {
-        set { }
+        get { return _generalMd5; } set { _generalMd5 = value; }
     }
 
     [ProtoMember(5)]
     public string battleCardMd5
     {
-        set { }
+        get { return _battleCardMd5; } set { _battleCardMd5 = value; }
     }
 
     [ProtoMember(6)]
     public string campaignDataMd5
     {
-        set { }
+        get { return _campaignDataMd5; } set { _campaignDataMd5 = value; }
     }
 
     [ProtoMember(7)]
     public string unitUpdatesMd5
     {
-        set { }
+        get { return _unitUpdatesMd5; } set { _unitUpdatesMd5 = value; }
     }
 
     /// <summary>
@@ -73,6 +74,8 @@ public class CSVFilesSync
     [ProtoMember(8)]
     public string unitPricesMd5
     {
-        set { }
+        get { return _unitPricesMd5; } set { _unitPricesMd5 = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, CSVFilesSync obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Carries the client's IP address as a string.
@@ -12,11 +13,16 @@ public class ClientIPMessage
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public ClientIPMessage() { }
-    public ClientIPMessage(string clientIP) { }
+    public ClientIPMessage(string clientIP)
+    {
+        _clientIP = clientIP;
+    }
 
     [ProtoMember(1)]
     public string clientIP
     {
-        set{}
+        get { return _clientIP; } set { _clientIP = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, ClientIPMessage obj) { ProtoFields.Write(writer, obj); }
 }

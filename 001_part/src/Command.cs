@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// A named command with one int parameter.
@@ -15,18 +16,23 @@ public class Command
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public Command() {}
-    public Command(string name, int parameter, DateTime timestamp){}
+    public Command(string name, int parameter, DateTime timestamp)
+    {
+        _name = name;
+        _parameter = parameter;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public string name
     {
-        set { }
+        get { return _name; } set { _name = value; }
     }
 
     [ProtoMember(2)]
     public int parameter
     {
-        set { }
+        get { return _parameter; } set { _parameter = value; }
     }
 
     /// <summary>
@@ -35,6 +41,8 @@ public class Command
     [ProtoMember(3)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, Command obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Each [ProtoMember] number names its field on the wire, so a number must never be reused or
@@ -20,6 +21,7 @@ public class EnterNameAction
 
 	public EnterNameAction(string name)
 	{
+		_name = name;
 	}
 
 	/// <summary>
@@ -27,7 +29,9 @@ public class EnterNameAction
 	/// field that was never set.
 	/// </summary>
 	[ProtoMember(1)]
-	public string name { set { } }
+	public string name { get { return _name; } set { _name = value; } }
+
+	internal static void Serialize(ProtoWriter writer, EnterNameAction obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -43,13 +47,16 @@ public class FacebookIDMessage
 
 	public FacebookIDMessage(string id)
 	{
+		_facebookId = id;
 	}
 
 	[ProtoMember(1)]
-	public string facebookId { set { } }
+	public string facebookId { get { return _facebookId; } set { _facebookId = value; } }
 
 	[ProtoMember(2)]
-	public long newUserId { set { } }
+	public long newUserId { get { return _newUserId; } set { _newUserId = value; } }
+
+	internal static void Serialize(ProtoWriter writer, FacebookIDMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -65,13 +72,17 @@ public class FinishUnitTrainingAction
 
 	public FinishUnitTrainingAction(int buildingId, DateTime timestamp)
 	{
+		_buildingId = buildingId;
+		_timestamp = timestamp;
 	}
 
 	[ProtoMember(1)]
-	public int buildingId { set { } }
+	public int buildingId { get { return _buildingId; } set { _buildingId = value; } }
 
 	[ProtoMember(2)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
+
+	internal static void Serialize(ProtoWriter writer, FinishUnitTrainingAction obj) { ProtoFields.Write(writer, obj); }
 }
 
 /// <summary>
@@ -127,6 +138,8 @@ public class FriendsData
 
 	public FriendsData(string[] gameCenterIds, string[] facebookIds)
 	{
+		_gameCenterIds = gameCenterIds;
+		_facebookIds = facebookIds;
 	}
 
 	/// <summary>
@@ -134,68 +147,70 @@ public class FriendsData
 	/// further fields that the same number scheme has to keep stable.
 	/// </summary>
 	[ProtoMember(1)]
-	public string[] gameCenterIds { set { } }
+	public string[] gameCenterIds { get { return _gameCenterIds; } set { _gameCenterIds = value; } }
 
 	[ProtoMember(2)]
-	public string[] facebookIds { set { } }
+	public string[] facebookIds { get { return _facebookIds; } set { _facebookIds = value; } }
 
 	[ProtoMember(3)]
-	public string[] gcNames { set { } }
+	public string[] gcNames { get { return _gcNames; } set { _gcNames = value; } }
 
 	/// <summary>
 	/// Arrays at different tags are written independently. Nothing in the format keeps their
 	/// lengths equal, so a reader that pairs them by index has to check the lengths.
 	/// </summary>
 	[ProtoMember(4)]
-	public long[] gcUserIds { set { } }
+	public long[] gcUserIds { get { return _gcUserIds; } set { _gcUserIds = value; } }
 
 	[ProtoMember(5)]
-	public string[] gcAllianceNames { set { } }
+	public string[] gcAllianceNames { get { return _gcAllianceNames; } set { _gcAllianceNames = value; } }
 
 	[ProtoMember(6)]
-	public long[] gcAllianceIds { set { } }
+	public long[] gcAllianceIds { get { return _gcAllianceIds; } set { _gcAllianceIds = value; } }
 
 	[ProtoMember(7)]
-	public int[] gcAllianceStatuses { set { } }
+	public int[] gcAllianceStatuses { get { return _gcAllianceStatuses; } set { _gcAllianceStatuses = value; } }
 
 	[ProtoMember(8)]
-	public int[] gcBattleRanks { set { } }
+	public int[] gcBattleRanks { get { return _gcBattleRanks; } set { _gcBattleRanks = value; } }
 
 	[ProtoMember(9)]
-	public int[] gcLevels { set { } }
+	public int[] gcLevels { get { return _gcLevels; } set { _gcLevels = value; } }
 
 	[ProtoMember(10)]
-	public int[] gcAllianceFrames { set { } }
+	public int[] gcAllianceFrames { get { return _gcAllianceFrames; } set { _gcAllianceFrames = value; } }
 
 	[ProtoMember(11)]
-	public int[] gcAllianceBanners { set { } }
+	public int[] gcAllianceBanners { get { return _gcAllianceBanners; } set { _gcAllianceBanners = value; } }
 
 	[ProtoMember(12)]
-	public string[] facebookNames { set { } }
+	public string[] facebookNames { get { return _facebookNames; } set { _facebookNames = value; } }
 
 	[ProtoMember(13)]
-	public long[] facebookUserIds { set { } }
+	public long[] facebookUserIds { get { return _facebookUserIds; } set { _facebookUserIds = value; } }
 
 	[ProtoMember(14)]
-	public string[] facebookAllianceNames { set { } }
+	public string[] facebookAllianceNames { get { return _facebookAllianceNames; } set { _facebookAllianceNames = value; } }
 
 	[ProtoMember(15)]
-	public long[] facebookAllianceIds { set { } }
+	public long[] facebookAllianceIds { get { return _facebookAllianceIds; } set { _facebookAllianceIds = value; } }
 
 	[ProtoMember(16)]
-	public int[] facebookAllianceStatuses { set { } }
+	public int[] facebookAllianceStatuses { get { return _facebookAllianceStatuses; } set { _facebookAllianceStatuses = value; } }
 
 	[ProtoMember(17)]
-	public int[] facebookBattleRanks { set { } }
+	public int[] facebookBattleRanks { get { return _facebookBattleRanks; } set { _facebookBattleRanks = value; } }
 
 	[ProtoMember(18)]
-	public int[] facebookLevels { set { } }
+	public int[] facebookLevels { get { return _facebookLevels; } set { _facebookLevels = value; } }
 
 	[ProtoMember(19)]
-	public int[] facebookAllianceFrames { set { } }
+	public int[] facebookAllianceFrames { get { return _facebookAllianceFrames; } set { _facebookAllianceFrames = value; } }
 
 	[ProtoMember(20)]
-	public int[] facebookAllianceBanners { set { } }
+	public int[] facebookAllianceBanners { get { return _facebookAllianceBanners; } set { _facebookAllianceBanners = value; } }
+
+	internal static void Serialize(ProtoWriter writer, FriendsData obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -213,16 +228,19 @@ public class GameCenterIDMessage
 
 	public GameCenterIDMessage(string id)
 	{
+		_gameCenterId = id;
 	}
 
 	[ProtoMember(1)]
-	public string gameCenterId { set { } }
+	public string gameCenterId { get { return _gameCenterId; } set { _gameCenterId = value; } }
 
 	[ProtoMember(2)]
-	public long newUserId { set { } }
+	public long newUserId { get { return _newUserId; } set { _newUserId = value; } }
 
 	[ProtoMember(3)]
-	public long newAdditionalId { set { } }
+	public long newAdditionalId { get { return _newAdditionalId; } set { _newAdditionalId = value; } }
+
+	internal static void Serialize(ProtoWriter writer, GameCenterIDMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -245,16 +263,18 @@ public class GeneratedDestroyablesMessage
 	}
 
 	[ProtoMember(1)]
-	public int[] ids { set { } }
+	public int[] ids { get { return _ids; } set { _ids = value; } }
 
 	[ProtoMember(2)]
-	public int[] x { set { } }
+	public int[] x { get { return _x; } set { _x = value; } }
 
 	[ProtoMember(3)]
-	public int[] y { set { } }
+	public int[] y { get { return _y; } set { _y = value; } }
 
 	[ProtoMember(4)]
-	public int[] type { set { } }
+	public int[] type { get { return _type; } set { _type = value; } }
+
+	internal static void Serialize(ProtoWriter writer, GeneratedDestroyablesMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -272,16 +292,21 @@ public class GetAllianceChatMessages
 
 	public GetAllianceChatMessages(long allianceId, string[] messages, int newMessagesAmount)
 	{
+		_allianceId = allianceId;
+		_messages = messages;
+		_newMessagesAmount = newMessagesAmount;
 	}
 
 	[ProtoMember(1)]
-	public long allianceId { set { } }
+	public long allianceId { get { return _allianceId; } set { _allianceId = value; } }
 
 	[ProtoMember(2)]
-	public string[] messages { set { } }
+	public string[] messages { get { return _messages; } set { _messages = value; } }
 
 	[ProtoMember(3)]
-	public int newMessagesAmount { set { } }
+	public int newMessagesAmount { get { return _newMessagesAmount; } set { _newMessagesAmount = value; } }
+
+	internal static void Serialize(ProtoWriter writer, GetAllianceChatMessages obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -316,34 +341,36 @@ public class GetAllianceData
 	}
 
 	[ProtoMember(1)]
-	public long allianceId { set { } }
+	public long allianceId { get { return _allianceId; } set { _allianceId = value; } }
 
 	[ProtoMember(2)]
-	public string name { set { } }
+	public string name { get { return _name; } set { _name = value; } }
 
 	[ProtoMember(3)]
-	public string description { set { } }
+	public string description { get { return _description; } set { _description = value; } }
 
 	[ProtoMember(4)]
-	public int battleRank { set { } }
+	public int battleRank { get { return _battleRank; } set { _battleRank = value; } }
 
 	[ProtoMember(5)]
-	public int type { set { } }
+	public int type { get { return _type; } set { _type = value; } }
 
 	[ProtoMember(6)]
-	public int minRank { set { } }
+	public int minRank { get { return _minRank; } set { _minRank = value; } }
 
 	[ProtoMember(7)]
-	public int memberCount { set { } }
+	public int memberCount { get { return _memberCount; } set { _memberCount = value; } }
 
 	[ProtoMember(8)]
-	public short flagFrame { set { } }
+	public short flagFrame { get { return _flagFrame; } set { _flagFrame = value; } }
 
 	[ProtoMember(9)]
-	public short flagBanner { set { } }
+	public short flagBanner { get { return _flagBanner; } set { _flagBanner = value; } }
 
 	[ProtoMember(10)]
-	public int totalWarBullets { set { } }
+	public int totalWarBullets { get { return _totalWarBullets; } set { _totalWarBullets = value; } }
+
+	internal static void Serialize(ProtoWriter writer, GetAllianceData obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -389,46 +416,61 @@ public class GetWarInfo
 
 	public GetWarInfo(int warId, long[] allianceIds, string[] allianceNames, int[] allianceScores, int league, string[] playerScores, int[] allianceMemberCounts, DateTime currentWarEndTime, DateTime nextWarStartTime, string[] lastAttacks, short[] allianceFlagFrames, short[] allianceFlagBanners, string[] allianceAttackDefenseData)
 	{
+		_warId = warId;
+		_allianceIds = allianceIds;
+		_allianceNames = allianceNames;
+		_allianceScores = allianceScores;
+		_league = league;
+		_playerScores = playerScores;
+		_allianceMemberCounts = allianceMemberCounts;
+		_currentWarEndTime = currentWarEndTime;
+		_nextWarStartTime = nextWarStartTime;
+		_lastAttacks = lastAttacks;
+		_allianceFlagFrames = allianceFlagFrames;
+		_allianceFlagBanners = allianceFlagBanners;
+		_allianceAttackDefenseData = allianceAttackDefenseData;
 	}
 
 	[ProtoMember(1)]
-	public int warId { set { } }
+	public int warId { get { return _warId; } set { _warId = value; } }
 
 	[ProtoMember(2)]
-	public long[] allianceIds { set { } }
+	public long[] allianceIds { get { return _allianceIds; } set { _allianceIds = value; } }
 
 	[ProtoMember(3)]
-	public string[] allianceNames { set { } }
+	public string[] allianceNames { get { return _allianceNames; } set { _allianceNames = value; } }
 
 	[ProtoMember(4)]
-	public int[] allianceScores { set { } }
+	public int[] allianceScores { get { return _allianceScores; } set { _allianceScores = value; } }
 
 	[ProtoMember(5)]
-	public int league { set { } }
+	public int league { get { return _league; } set { _league = value; } }
 
 	[ProtoMember(6)]
-	public string[] playerScores { set { } }
+	public string[] playerScores { get { return _playerScores; } set { _playerScores = value; } }
 
 	[ProtoMember(7)]
-	public int[] allianceMemberCounts { set { } }
+	public int[] allianceMemberCounts { get { return _allianceMemberCounts; } set { _allianceMemberCounts = value; } }
 
 	[ProtoMember(8)]
-	public DateTime currentWarEndTime { set { } }
+	public DateTime currentWarEndTime { get { return _currentWarEndTime; } set { _currentWarEndTime = value; } }
 
 	[ProtoMember(9)]
-	public DateTime nextWarStartTime { set { } }
+	public DateTime nextWarStartTime { get { return _nextWarStartTime; } set { _nextWarStartTime = value; } }
 
 	[ProtoMember(10)]
-	public string[] lastAttacks { set { } }
+	public string[] lastAttacks { get { return _lastAttacks; } set { _lastAttacks = value; } }
 
 	[ProtoMember(11)]
-	public short[] allianceFlagFrames { set { } }
+	public short[] allianceFlagFrames { get { return _allianceFlagFrames; } set { _allianceFlagFrames = value; } }
 
 	[ProtoMember(12)]
-	public short[] allianceFlagBanners { set { } }
+	public short[] allianceFlagBanners { get { return _allianceFlagBanners; } set { _allianceFlagBanners = value; } }
 
 	[ProtoMember(13)]
-	public string[] allianceAttackDefenseData { set { } }
+	public string[] allianceAttackDefenseData { get { return _allianceAttackDefenseData; } set { _allianceAttackDefenseData = value; } }
+
+	internal static void Serialize(ProtoWriter writer, GetWarInfo obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -441,7 +483,9 @@ public class GiftBagMessage
 	}
 
 	[ProtoMember(1)]
-	public byte[] giftBag { set { } }
+	public byte[] giftBag { get { return _giftBag; } set { _giftBag = value; } }
+
+	internal static void Serialize(ProtoWriter writer, GiftBagMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -474,28 +518,34 @@ public class InAppPurchasMessage
 
 	public InAppPurchasMessage(byte itemIndex, string itemID, string receiptData, DateTime timestamp)
 	{
+		_itemIndex = itemIndex;
+		_itemID = itemID;
+		_receiptData = receiptData;
+		_timestamp = timestamp;
 	}
 
 	[ProtoMember(1)]
-	public byte itemIndex { set { } }
+	public byte itemIndex { get { return _itemIndex; } set { _itemIndex = value; } }
 
 	[ProtoMember(2)]
-	public string itemID { set { } }
+	public string itemID { get { return _itemID; } set { _itemID = value; } }
 
 	[ProtoMember(3)]
-	public string receiptData { set { } }
+	public string receiptData { get { return _receiptData; } set { _receiptData = value; } }
 
 	[ProtoMember(4)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
 
 	[ProtoMember(5)]
-	public bool success { set { } }
+	public bool success { get { return _success; } set { _success = value; } }
 
 	[ProtoMember(6)]
-	public string transactionID { set { } }
+	public string transactionID { get { return _transactionID; } set { _transactionID = value; } }
 
 	[ProtoMember(7)]
-	public bool verificationServerConnectionFailed { set { } }
+	public bool verificationServerConnectionFailed { get { return _verificationServerConnectionFailed; } set { _verificationServerConnectionFailed = value; } }
+
+	internal static void Serialize(ProtoWriter writer, InAppPurchasMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -508,7 +558,9 @@ public class InitEnemySync
 	}
 
 	[ProtoMember(1)]
-	public DateTime initEnemyTime { set { } }
+	public DateTime initEnemyTime { get { return _initEnemyTime; } set { _initEnemyTime = value; } }
+
+	internal static void Serialize(ProtoWriter writer, InitEnemySync obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -524,13 +576,17 @@ public class JoinAllianceAction
 
 	public JoinAllianceAction(long allianceId, DateTime timestamp)
 	{
+		_allianceId = allianceId;
+		_timestamp = timestamp;
 	}
 
 	[ProtoMember(1)]
-	public long allianceId { set { } }
+	public long allianceId { get { return _allianceId; } set { _allianceId = value; } }
 
 	[ProtoMember(2)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
+
+	internal static void Serialize(ProtoWriter writer, JoinAllianceAction obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -544,10 +600,13 @@ public class ListByID
 
 	public ListByID(long id)
 	{
+		_id = id;
 	}
 
 	[ProtoMember(1)]
-	public long id { set { } }
+	public long id { get { return _id; } set { _id = value; } }
+
+	internal static void Serialize(ProtoWriter writer, ListByID obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -574,22 +633,29 @@ public class MoveAction
 
 	public MoveAction(string moveType, int id, byte x, byte y, DateTime timestamp)
 	{
+		_moveType = moveType;
+		_id = id;
+		_x = x;
+		_y = y;
+		_timestamp = timestamp;
 	}
 
 	[ProtoMember(1)]
-	public string moveType { set { } }
+	public string moveType { get { return _moveType; } set { _moveType = value; } }
 
 	[ProtoMember(2)]
-	public int id { set { } }
+	public int id { get { return _id; } set { _id = value; } }
 
 	[ProtoMember(3)]
-	public byte x { set { } }
+	public byte x { get { return _x; } set { _x = value; } }
 
 	[ProtoMember(4)]
-	public byte y { set { } }
+	public byte y { get { return _y; } set { _y = value; } }
 
 	[ProtoMember(5)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
+
+	internal static void Serialize(ProtoWriter writer, MoveAction obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -613,19 +679,25 @@ public class NewBuildingAction
 
 	public NewBuildingAction(int buildingType, byte x, byte y, DateTime timestamp)
 	{
+		_buildingType = buildingType;
+		_x = x;
+		_y = y;
+		_timestamp = timestamp;
 	}
 
 	[ProtoMember(1)]
-	public int buildingType { set { } }
+	public int buildingType { get { return _buildingType; } set { _buildingType = value; } }
 
 	[ProtoMember(2)]
-	public byte x { set { } }
+	public byte x { get { return _x; } set { _x = value; } }
 
 	[ProtoMember(3)]
-	public byte y { set { } }
+	public byte y { get { return _y; } set { _y = value; } }
 
 	[ProtoMember(4)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
+
+	internal static void Serialize(ProtoWriter writer, NewBuildingAction obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -655,28 +727,37 @@ public class NewLayoutAction
 
 	public NewLayoutAction(int layoutIndex, int[] buildingIds, int[] buildingPositionsX, int[] buildingPositionsY, int[] destroyableIds, int[] destroyablePositionsX, int[] destroyablePositionsY)
 	{
+		_layoutIndex = layoutIndex;
+		_buildingIds = buildingIds;
+		_buildingPositionsX = buildingPositionsX;
+		_buildingPositionsY = buildingPositionsY;
+		_destroyableIds = destroyableIds;
+		_destroyablePositionsX = destroyablePositionsX;
+		_destroyablePositionsY = destroyablePositionsY;
 	}
 
 	[ProtoMember(1)]
-	public int layoutIndex { set { } }
+	public int layoutIndex { get { return _layoutIndex; } set { _layoutIndex = value; } }
 
 	[ProtoMember(2)]
-	public int[] buildingIds { set { } }
+	public int[] buildingIds { get { return _buildingIds; } set { _buildingIds = value; } }
 
 	[ProtoMember(3)]
-	public int[] buildingPositionsX { set { } }
+	public int[] buildingPositionsX { get { return _buildingPositionsX; } set { _buildingPositionsX = value; } }
 
 	[ProtoMember(4)]
-	public int[] buildingPositionsY { set { } }
+	public int[] buildingPositionsY { get { return _buildingPositionsY; } set { _buildingPositionsY = value; } }
 
 	[ProtoMember(5)]
-	public int[] destroyableIds { set { } }
+	public int[] destroyableIds { get { return _destroyableIds; } set { _destroyableIds = value; } }
 
 	[ProtoMember(6)]
-	public int[] destroyablePositionsX { set { } }
+	public int[] destroyablePositionsX { get { return _destroyablePositionsX; } set { _destroyablePositionsX = value; } }
 
 	[ProtoMember(7)]
-	public int[] destroyablePositionsY { set { } }
+	public int[] destroyablePositionsY { get { return _destroyablePositionsY; } set { _destroyablePositionsY = value; } }
+
+	internal static void Serialize(ProtoWriter writer, NewLayoutAction obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -691,10 +772,12 @@ public class OutOfSyncMessage
 	}
 
 	[ProtoMember(1)]
-	public string message { set { } }
+	public string message { get { return _message; } set { _message = value; } }
 
 	[ProtoMember(2)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
+
+	internal static void Serialize(ProtoWriter writer, OutOfSyncMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -720,22 +803,29 @@ public class ProtoSaveFile
 
 	public ProtoSaveFile(string user, string saveFileUser, byte[] data, string versionNumber, DateTime timestamp)
 	{
+		_user = user;
+		_saveFileUser = saveFileUser;
+		_data = data;
+		_versionNumber = versionNumber;
+		_timestamp = timestamp;
 	}
 
 	[ProtoMember(1)]
-	public string user { set { } }
+	public string user { get { return _user; } set { _user = value; } }
 
 	[ProtoMember(2)]
-	public string saveFileUser { set { } }
+	public string saveFileUser { get { return _saveFileUser; } set { _saveFileUser = value; } }
 
 	[ProtoMember(3)]
-	public byte[] data { set { } }
+	public byte[] data { get { return _data; } set { _data = value; } }
 
 	[ProtoMember(4)]
-	public string versionNumber { set { } }
+	public string versionNumber { get { return _versionNumber; } set { _versionNumber = value; } }
 
 	[ProtoMember(5)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
+
+	internal static void Serialize(ProtoWriter writer, ProtoSaveFile obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -763,25 +853,33 @@ public class ProtoSaveFileWithUserId
 
 	public ProtoSaveFileWithUserId(long userId, string userName, byte[] data, string versionNumber, DateTime timestamp, long additionalId)
 	{
+		_userId = userId;
+		_userName = userName;
+		_data = data;
+		_versionNumber = versionNumber;
+		_timestamp = timestamp;
+		_additionalId = additionalId;
 	}
 
 	[ProtoMember(1)]
-	public long userId { set { } }
+	public long userId { get { return _userId; } set { _userId = value; } }
 
 	[ProtoMember(2)]
-	public string userName { set { } }
+	public string userName { get { return _userName; } set { _userName = value; } }
 
 	[ProtoMember(3)]
-	public byte[] data { set { } }
+	public byte[] data { get { return _data; } set { _data = value; } }
 
 	[ProtoMember(4)]
-	public string versionNumber { set { } }
+	public string versionNumber { get { return _versionNumber; } set { _versionNumber = value; } }
 
 	[ProtoMember(5)]
-	public DateTime timestamp { set { } }
+	public DateTime timestamp { get { return _timestamp; } set { _timestamp = value; } }
 
 	[ProtoMember(6)]
-	public long additionalId { set { } }
+	public long additionalId { get { return _additionalId; } set { _additionalId = value; } }
+
+	internal static void Serialize(ProtoWriter writer, ProtoSaveFileWithUserId obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -794,7 +892,9 @@ public class PublicDnsMessage
 	}
 
 	[ProtoMember(1)]
-	public string publicDns { set { } }
+	public string publicDns { get { return _publicDns; } set { _publicDns = value; } }
+
+	internal static void Serialize(ProtoWriter writer, PublicDnsMessage obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -810,13 +910,16 @@ public class PushNotificationIDMessage
 
 	public PushNotificationIDMessage(string id)
 	{
+		_pnId = id;
 	}
 
 	[ProtoMember(1)]
-	public string pnId { set { } }
+	public string pnId { get { return _pnId; } set { _pnId = value; } }
 
 	[ProtoMember(2)]
-	public long newUserId { set { } }
+	public long newUserId { get { return _newUserId; } set { _newUserId = value; } }
+
+	internal static void Serialize(ProtoWriter writer, PushNotificationIDMessage obj) { ProtoFields.Write(writer, obj); }
 }
 /// <summary>
 /// Reconnect carries a user name and ReconnectWithId a numeric id. Both use tag 1, so the two
@@ -832,7 +935,9 @@ public class Reconnect
 	}
 
 	[ProtoMember(1)]
-	public string userName { set { } }
+	public string userName { get { return _userName; } set { _userName = value; } }
+
+	internal static void Serialize(ProtoWriter writer, Reconnect obj) { ProtoFields.Write(writer, obj); }
 }
 
 [ProtoContract]
@@ -846,8 +951,11 @@ public class ReconnectWithId
 
 	public ReconnectWithId(long userId)
 	{
+		_userId = userId;
 	}
 
 	[ProtoMember(1)]
-	public long userId { set { } }
+	public long userId { get { return _userId; } set { _userId = value; } }
+
+	internal static void Serialize(ProtoWriter writer, ReconnectWithId obj) { ProtoFields.Write(writer, obj); }
 }

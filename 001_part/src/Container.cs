@@ -1,4 +1,5 @@
  using ProtoBuf;
+namespace ContainerPlugin;
  
 
 /// <summary>
@@ -15,18 +16,23 @@ public class Container
     int[] _orderNumber;
 
     public Container() {}
-    public Container(string[] name, byte[][] data, int[] orderNumber) {}
+    public Container(string[] name, byte[][] data, int[] orderNumber)
+    {
+        _name = name;
+        _data = data;
+        _orderNumber = orderNumber;
+    }
 
     [ProtoMember(1)]
     public string[] name
     {
-        set { }
+        get { return _name; } set { _name = value; }
     }
 
     [ProtoMember(2)]
     public byte[][] data
     {
-        set { }
+        get { return _data; } set { _data = value; }
     }
 
 	/// <summary>
@@ -35,6 +41,8 @@ public class Container
 	[ProtoMember(3)]
     public int[] orderNumber
     {
-        set { }
+        get { return _orderNumber; } set { _orderNumber = value; }
     }
+
+	internal static void Serialize(ProtoWriter writer, Container obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Request to create an alliance. Its tags match EditAlliance, so keep both in step.
@@ -26,12 +27,18 @@ public class CreateAlliance
     public CreateAlliance(string allianceName, byte lockType, int miniumBattleRank, 
                           short frame, short banner, string description)
     {
+        _allianceName = allianceName;
+        _lockType = lockType;
+        _miniumBattleRank = miniumBattleRank;
+        _flagFrame = frame;
+        _flagBanner = banner;
+        _description = description;
     }
 
     [ProtoMember(1)]
     public string allianceName
     {
-        set {}
+        get { return _allianceName; } set { _allianceName = value; }
     }
 
     /// <summary>
@@ -40,25 +47,25 @@ public class CreateAlliance
     [ProtoMember(2)]
     public byte lockType
     {
-        set {}
+        get { return _lockType; } set { _lockType = value; }
     }
 
     [ProtoMember(3)]
     public int miniumBattleRank
     {
-        set {}
+        get { return _miniumBattleRank; } set { _miniumBattleRank = value; }
     }
 
     [ProtoMember(4)]
     public short flagFrame
     {
-        set {}
+        get { return _flagFrame; } set { _flagFrame = value; }
     }
 
     [ProtoMember(5)]
     public short flagBanner
     {
-        set {}
+        get { return _flagBanner; } set { _flagBanner = value; }
     }
 
     /// <summary>
@@ -67,6 +74,8 @@ public class CreateAlliance
     [ProtoMember(6)]
     public string description
     {
-        set {}
+        get { return _description; } set { _description = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, CreateAlliance obj) { ProtoFields.Write(writer, obj); }
 }

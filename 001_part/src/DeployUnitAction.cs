@@ -1,5 +1,6 @@
  using ProtoBuf;
  using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// Deploys the unit held in a slot.
@@ -15,12 +16,16 @@ public class DeployUnitAction
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public DeployUnitAction() {}
-    public DeployUnitAction(int slot, DateTime timestamp){}
+    public DeployUnitAction(int slot, DateTime timestamp)
+    {
+        _slot = slot;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public int slot
     {
-        set { }
+        get { return _slot; } set { _slot = value; }
     }
 
     /// <summary>
@@ -29,7 +34,9 @@ public class DeployUnitAction
     [ProtoMember(2)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
 	
+
+    internal static void Serialize(ProtoWriter writer, DeployUnitAction obj) { ProtoFields.Write(writer, obj); }
 }

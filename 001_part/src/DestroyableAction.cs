@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
  /// <summary>
  /// An action code applied to a destroyable, identified by id.
@@ -15,18 +16,23 @@ public class DestroyableAction
     /// protobuf-net needs this parameterless constructor.
     /// </summary>
     public DestroyableAction() {}
-    public DestroyableAction(int id, int destroyableAction, DateTime timestamp){}
+    public DestroyableAction(int id, int destroyableAction, DateTime timestamp)
+    {
+        _id = id;
+        _destroyableAction = destroyableAction;
+        _timestamp = timestamp;
+    }
 
     [ProtoMember(1)]
     public int id
     {
-        set { }
+        get { return _id; } set { _id = value; }
     }
 
     [ProtoMember(2)]
     public int destroyableAction
     {
-        set { }
+        get { return _destroyableAction; } set { _destroyableAction = value; }
     }
 
     /// <summary>
@@ -35,6 +41,8 @@ public class DestroyableAction
     [ProtoMember(3)]
     public DateTime timestamp
     {
-        set { }
+        get { return _timestamp; } set { _timestamp = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, DestroyableAction obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Troop donation between two users, carrying the unit type and three levels.
@@ -23,26 +24,35 @@ public class DonateTroopsAction
     /// Constructor argument order differs from the tag order; for example, unitSlot is first here
     /// but tag 7.
     /// </summary>
-    public DonateTroopsAction(byte unitSlot, byte unitType, byte damageLevel, byte healthLevel, byte sizeLevel, long senderId, long receiverId) {  }
+    public DonateTroopsAction(byte unitSlot, byte unitType, byte damageLevel, byte healthLevel, byte sizeLevel, long senderId, long receiverId)
+    {
+        _unitSlot = unitSlot;
+        _unitType = unitType;
+        _damageLevel = damageLevel;
+        _healthLevel = healthLevel;
+        _sizeLevel = sizeLevel;
+        _senderUserId = senderId;
+        _receiverUserId = receiverId;
+    }
 
     [ProtoMember(1)]
     public byte unitType{
-        set{}
+        get { return _unitType; } set { _unitType = value; }
     }
 
     [ProtoMember(2)]
     public byte damageLevel{
-        set{}
+        get { return _damageLevel; } set { _damageLevel = value; }
     }
 
     [ProtoMember(3)]
     public byte healthLevel{
-        set{}
+        get { return _healthLevel; } set { _healthLevel = value; }
     }
 
     [ProtoMember(4)]
     public byte sizeLevel{
-        set{}
+        get { return _sizeLevel; } set { _sizeLevel = value; }
     }
 
     /// <summary>
@@ -50,23 +60,25 @@ public class DonateTroopsAction
     /// </summary>
     [ProtoMember(5)]
     public long senderUserId{
-        set{}
+        get { return _senderUserId; } set { _senderUserId = value; }
     }
 
     [ProtoMember(6)]
     public long receiverUserId{
-        set{}
+        get { return _receiverUserId; } set { _receiverUserId = value; }
     }
 
     [ProtoMember(7)]
     public byte unitSlot{
-        set{}
+        get { return _unitSlot; } set { _unitSlot = value; }
     }
     /// <summary>
     /// Tag 8 is not filled by the constructor.
     /// </summary>
     [ProtoMember(8)]
     public string donatorName{
-        set{}
+        get { return _donatorName; } set { _donatorName = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, DonateTroopsAction obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Ids sent as one int array.
@@ -15,11 +16,16 @@ public class DonateTroopsIdsMessage
     /// <summary>
     /// Empty and null arrays look alike on the wire.
     /// </summary>
-    public DonateTroopsIdsMessage(int [] ids){}
+    public DonateTroopsIdsMessage(int [] ids)
+    {
+        _ids = ids;
+    }
 
     [ProtoMember(1)]
     public int [] ids
     {
-        set { }
+        get { return _ids; } set { _ids = value; }
     }
+
+    internal static void Serialize(ProtoWriter writer, DonateTroopsIdsMessage obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Tag numbers, not declaration order, fix each field on the wire, so renumbering breaks messages
@@ -20,6 +21,11 @@ public class ReplayCommandMessage
 		int[] intParameters,
 		float[] floatParameters)
 	{
+		this.commandId = commandId;
+		this.fixedFrameNumber = fixedFrameNumber;
+		this.commandType = commandType;
+		this.intParameters = intParameters;
+		this.floatParameters = floatParameters;
 	}
 	
 	[ProtoMember(1)]
@@ -36,4 +42,6 @@ public class ReplayCommandMessage
 	
 	[ProtoMember(5)]
 	public float[] floatParameters {set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, ReplayCommandMessage obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 [ProtoContract]
 public class ReportPlayerMessage
@@ -12,6 +13,11 @@ public class ReportPlayerMessage
 	
 	public ReportPlayerMessage(string informerName, long informerId, string reportedName, long reportedId, string reportedMessage)
 	{
+		this.informerName = informerName;
+		this.informerId = informerId;
+		this.reportedName = reportedName;
+		this.reportedId = reportedId;
+		this.reportedMessage = reportedMessage;
 	}
 	
 	/// <summary>
@@ -31,4 +37,6 @@ public class ReportPlayerMessage
 	
 	[ProtoMember(5)]
 	public string reportedMessage {set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, ReportPlayerMessage obj) { ProtoFields.Write(writer, obj); }
 }

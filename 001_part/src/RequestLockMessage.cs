@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// This contract has only public fields and no constructor, so protobuf-net uses the default one.
@@ -14,4 +15,6 @@ public class RequestLockMessage
 	
 	[ProtoMember(3)]
 	public bool banned;
+
+	internal static void Serialize(ProtoWriter writer, RequestLockMessage obj) { ProtoFields.Write(writer, obj); }
 }

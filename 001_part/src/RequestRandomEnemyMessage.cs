@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Fields default to zero when absent from the wire, because protobuf omits default values.
@@ -14,4 +15,6 @@ public class RequestRandomEnemyMessage
 	
 	[ProtoMember(3)]
 	public int battleRank;
+
+	internal static void Serialize(ProtoWriter writer, RequestRandomEnemyMessage obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,5 +1,6 @@
 using ProtoBuf;
 using System;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Both constructors are present; protobuf-net uses the parameterless one.
@@ -10,7 +11,11 @@ public class RequestTopList
 	public RequestTopList (){}
 		
 	public RequestTopList(bool isAlliance, string localizationId, DateTime timeStamp) 
-	{}
+	{
+		this.isAlliance = isAlliance;
+		this.localizationId = localizationId;
+		this.timestamp = timeStamp;
+	}
 	
 	[ProtoMember(1)]
 	public bool isAlliance {set;private get;}
@@ -23,4 +28,6 @@ public class RequestTopList
 	/// </summary>
 	[ProtoMember(3)]
 	public DateTime timestamp{set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, RequestTopList obj) { ProtoFields.Write(writer, obj); }
 }

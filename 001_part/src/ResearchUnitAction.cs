@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// protobuf-net creates instances through the parameterless constructor.
@@ -11,7 +12,11 @@ public class ResearchUnitAction
 	{}
 		
 	public ResearchUnitAction(int unitType, byte researchType, DateTime timestamp)
-	{}
+	{
+		this.unitType = unitType;
+		this.researchType = researchType;
+		this.timestamp = timestamp;
+	}
 	
 	[ProtoMember(1)]
 	public int unitType{set;private get;}
@@ -24,4 +29,6 @@ public class ResearchUnitAction
 	/// </summary>
 	[ProtoMember(3)]
 	public DateTime timestamp{set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, ResearchUnitAction obj) { ProtoFields.Write(writer, obj); }
 }

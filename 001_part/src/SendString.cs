@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// This has no argument constructor, so the field can only be filled by setting the property.
@@ -11,4 +12,6 @@ public class SendString
 	
 	[ProtoMember(1)]
 	public string name {set;private get;}	
+
+	internal static void Serialize(ProtoWriter writer, SendString obj) { ProtoFields.Write(writer, obj); }
 }

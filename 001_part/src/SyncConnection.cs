@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Tag order differs from constructor argument order. The tags alone decide the wire layout, so
@@ -19,7 +20,16 @@ public class SyncConnection
 		int[] messageReceipts,
 		DateTime currentTime,
 		DateTime lastActivityTime)
-	{}
+	{
+		this.syncData = syncData;
+		this.coins = coins;
+		this.supplies = supplies;
+		this.medals = medals;
+		this.totalUnitsAmount = totalUnitsAmount;
+		this.messageReceipts = messageReceipts;
+		this.currentTime = currentTime;
+		this.lastActivityTime = lastActivityTime;
+	}
 	
 	[ProtoMember(1)]
 	public int syncData {set;private get;}
@@ -47,4 +57,6 @@ public class SyncConnection
 
 	[ProtoMember(8)]
 	public DateTime lastActivityTime{set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, SyncConnection obj) { ProtoFields.Write(writer, obj); }
 }

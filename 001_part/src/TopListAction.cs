@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Each array is an independent repeated field. Nothing here keeps their lengths equal, so readers
@@ -33,4 +34,6 @@ public class TopListAction
 	
 	[ProtoMember(9)]
 	public short[] allianceBanners{set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, TopListAction obj) { ProtoFields.Write(writer, obj); }
 }

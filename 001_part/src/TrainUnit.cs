@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ContainerPlugin;
 /// <summary>
 /// Constructor argument order differs from tag order; only the tag numbers define the wire format.
 /// </summary>
@@ -7,7 +8,14 @@ using ProtoBuf;
 public class TrainUnit
 {  
 	public TrainUnit(byte unitType, byte trainAmount, int buildingId, bool adding, bool isElite, DateTime timestamp)
-	{}
+	{
+		this.unitType = unitType;
+		this.trainAmount = trainAmount;
+		this.buildingId = buildingId;
+		this.adding = adding;
+		this.isElite = isElite;
+		this.timestamp = timestamp;
+	}
 	
 	public TrainUnit()
 	{}
@@ -32,4 +40,6 @@ public class TrainUnit
 	
 	[ProtoMember(6)]
 	public DateTime timestamp {set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, TrainUnit obj) { ProtoFields.Write(writer, obj); }
 }

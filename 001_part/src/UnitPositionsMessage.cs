@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 [ProtoContract]
 public class UnitPositionsMessage
@@ -12,12 +13,14 @@ public class UnitPositionsMessage
 	[ProtoMember(2)]
 	public short[] positionsX
 	{
-		set {}
+		get; set;
 	}
 	
 	[ProtoMember(3)]
 	public short[] positionsY
 	{
-		set {}
+		get; set;
 	}
+
+	internal static void Serialize(ProtoWriter writer, UnitPositionsMessage obj) { ProtoFields.Write(writer, obj); }
 }

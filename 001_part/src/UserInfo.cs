@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// shieldEndTimeTicks travels as a raw long rather than a DateTime, avoiding protobuf-net's
@@ -36,4 +37,6 @@ public class UserInfo
 	/// </summary>
 	[ProtoMember(9)]
     public string countryID { set; private get; }
+
+	internal static void Serialize(ProtoWriter writer, UserInfo obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Users travel as one string field under tag 1.
@@ -8,4 +9,6 @@ public class UserList
 {
 	[ProtoMember(1)]
 	public string users {set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, UserList obj) { ProtoFields.Write(writer, obj); }
 }

@@ -1,5 +1,6 @@
 using System;
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// Every column is a separate repeated field, and no length match between them is enforced. An
@@ -40,4 +41,6 @@ public class WarBattleArray
 
 	[ProtoMember(11)]
 	public int[] player2Rank; 
+
+	internal static void Serialize(ProtoWriter writer, WarBattleArray obj) { ProtoFields.Write(writer, obj); }
 }

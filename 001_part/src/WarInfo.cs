@@ -1,4 +1,5 @@
 using ProtoBuf;
+namespace ContainerPlugin;
 
 /// <summary>
 /// The single int under tag 1 is omitted on the wire when zero.
@@ -8,4 +9,6 @@ public class WarInfo
 {
 	[ProtoMember(1)]
 	public int warId {set;private get;}
+
+	internal static void Serialize(ProtoWriter writer, WarInfo obj) { ProtoFields.Write(writer, obj); }
 }

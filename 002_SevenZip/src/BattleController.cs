@@ -66,7 +66,7 @@ public class BattleController
         wasWarBattle = false;
         wasRevengeBattle = false;
         wasCampaignBattle = false;
-        warAttackResult = null;
+        warAttackResult = WarAttackResult.NONE;
         warAttackEnemyAllianceId = 0;
 
     }

@@ -24,7 +24,7 @@ public class BuildingController : MonoBehaviour
     /// </summary>
     public class BuildingObject
     {
-        Base currentBase;
+        HqMap currentBase;
 
         // Amount visualisation
         enum AmountVisualizationStage

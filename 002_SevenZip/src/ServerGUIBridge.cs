@@ -159,7 +159,7 @@ public static class ServerGUIBridge
         lock (Neutral.eventHandlerLock)
         {
             if (invoked != null)
-                invoked(null, EventArgs.Empty);
+                invoked();
         }
     }
     #endregion

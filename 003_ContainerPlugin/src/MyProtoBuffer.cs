@@ -8,9 +8,8 @@ namespace ContainerPlugin
     {
 
         /// <summary>
-        /// The map from type to key is never filled in the shown static constructor, so it stays
-        /// null here. Any code that reads it would get a NullReferenceException unless it is
-        /// assigned elsewhere in the partial class.
+        /// The map from type to key, filled from the types table in the static constructor and
+        /// read by GetKeyImpl.
         /// </summary>
         static readonly System.Collections.Generic.Dictionary<Type, int> knownTypes;
         /// <summary>
@@ -21,12 +20,15 @@ namespace ContainerPlugin
         {
         }
         /// <summary>
-        /// The static constructor is empty, so no lookup tables are built before first use. The
-        /// switch in Serialize carries the whole type-to-key mapping.
+        /// Builds the type-to-key map before first use, with the keys of the switch in Serialize.
         /// </summary>
         static MyProtoBuffer()
         {
-            
+            knownTypes = new System.Collections.Generic.Dictionary<Type, int>();
+            for (int i = 0; i < types.Length; i++)
+            {
+                knownTypes.Add(types[i], i + 1);
+            }
         }
         /// <summary>
         /// Each Write overload only forwards to the type's own static Serialize. The typed
@@ -304,7 +306,7 @@ namespace ContainerPlugin
         /// case, and nothing is written. For example, key 11 with a ChatMessage reaches
         /// ChatMessage.Serialize, but key 11 with a TrainUnit fails at the cast.
         /// </summary>
-        protected internal void Serialize(int key, object value, ProtoWriter writer)
+        protected override void Serialize(int key, object value, ProtoWriter writer)
         {
             switch(key)
             {

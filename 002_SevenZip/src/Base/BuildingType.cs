@@ -1,0 +1,23 @@
+namespace Base
+{
+	/// <summary>
+	/// Type of a building; the decorations name it as BuiltinBuilding.
+	/// </summary>
+	public enum BuildingType
+	{
+		DECORATION_ROCK_02,
+		DECORATION_RUINS_01,
+		DECORATION_SIGN_01,
+		DECORATION_SKELETON,
+		DECORATION_SKULL,
+		DECORATION_SOLDIER_STATUE,
+		DECORATION_TOILET,
+		DECORATION_TORCH,
+		DECORATION_TREE_01,
+		DECORATION_TREE_02,
+		DECORATION_TREE_03,
+		DECORATION_TREE_04,
+		DECORATION_TREE_STUMP_01,
+		DECORATION_WINDBAG
+	}
+}

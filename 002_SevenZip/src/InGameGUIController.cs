@@ -1,0 +1,9 @@
+/// <summary>
+/// Switches the in-game screens.
+/// </summary>
+public class InGameGUIController
+{
+	public enum InGameGUIState
+	{
+	}
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The victory screenshot share view.
+/// </summary>
+public static class MyScreenshotController
+{
+	public static bool shareVictoryScreenshotOpenedForMatchMakerThread;
+}

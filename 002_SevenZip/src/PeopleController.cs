@@ -1,0 +1,13 @@
+/// <summary>
+/// Keeps the units of a battle.
+/// </summary>
+public class PeopleController
+{
+	public enum Direction
+	{
+	}
+
+	public class UnitObject
+	{
+	}
+}

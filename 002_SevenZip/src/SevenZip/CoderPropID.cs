@@ -1,0 +1,9 @@
+namespace SevenZip
+{
+	/// <summary>
+	/// Names a coder property handed to ISetCoderProperties.
+	/// </summary>
+	public enum CoderPropID
+	{
+	}
+}
