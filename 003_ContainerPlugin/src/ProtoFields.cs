@@ -9,9 +9,9 @@ namespace ContainerPlugin
 {
     /// <summary>
     /// Writes and reads the [ProtoMember] fields of a message one by one, in tag order, as
-    /// protobuf-net's runtime model lays them out: scalars equal to their default are left out,
-    /// arrays are repeated fields (one entry per element, not packed), DateTime is protobuf-net's
-    /// sub-message.
+    /// protobuf-net's runtime model lays them out: numbers and bools equal to their default are
+    /// left out, arrays are repeated fields (one entry per element, not packed), DateTime is
+    /// protobuf-net's sub-message, written even at its default.
     /// </summary>
     static class ProtoFields
     {
@@ -68,7 +68,7 @@ namespace ContainerPlugin
                 {
                     foreach (object item in (Array)value) WriteValue(writer, member.Key, type.GetElementType(), item);
                 }
-                else if (!type.IsValueType || !value.Equals(Activator.CreateInstance(type)))
+                else if (!type.IsPrimitive || !value.Equals(Activator.CreateInstance(type)))
                 {
                     WriteValue(writer, member.Key, type, value);
                 }
