@@ -15,6 +15,7 @@ public class BattleRandom
 
 	public BattleRandom(int seed)
 	{
+		Init(seed);
 	}
 
 	/// <summary>
@@ -22,9 +23,13 @@ public class BattleRandom
 	/// </summary>
 	public void Init()
 	{
+		random = new Random(seed);
+		index = 0;
 	}
 
 	public void Init(int seed)
 	{
+		this.seed = seed;
+		Init();
 	}
 }

@@ -17,11 +17,14 @@ public class ChatMessageContents {
 	public bool donateButtonDisabled;
 
 	/// <summary>
-	/// The body is empty, so none of the arguments are stored and every field keeps its default
-	/// value.
+	/// The time stamp is not kept.
 	/// </summary>
 	public ChatMessageContents(long playerId, long allianceId, GameObject messageParent, ChatMessage message, DateTime timeStamp) 
 	{
+		this.playerId = playerId;
+		this.allianceId = allianceId;
+		this.messageParent = messageParent;
+		this.message = message;
 	}
 
 }

@@ -9,6 +9,8 @@ public struct Vector2i
 
 	public Vector2i(int xx, int yy) : this()
 	{
+		x = xx;
+		y = yy;
 	}
 }
 /// <summary>
@@ -26,5 +28,9 @@ public struct BaseLayout
 
 	public BaseLayout(string shownName, string internalId, byte hqLevel, byte gridIndex) : this()
 	{
+		name = shownName;
+		id = internalId;
+		levelRequirement = hqLevel;
+		this.gridIndex = gridIndex;
 	}
 }

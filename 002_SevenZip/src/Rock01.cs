@@ -9,13 +9,14 @@ public class Rock01 : DestroyableBase
 {
 	public Rock01()
 	{
+		destroyableType = DestroyableType.Rock01;
 	}
 
-	public Rock01(int id)
+	public Rock01(int id) : base(id, DestroyableType.Rock01)
 	{
 	}
 
-	public Rock01(Rock01 previous)
+	public Rock01(Rock01 previous) : base(previous)
 	{
 	}
 }

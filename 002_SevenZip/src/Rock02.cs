@@ -8,13 +8,14 @@ public class Rock02 : DestroyableBase
 {
 	public Rock02()
 	{
+		destroyableType = DestroyableType.Rock02;
 	}
 
-	public Rock02(int id)
+	public Rock02(int id) : base(id, DestroyableType.Rock02)
 	{
 	}
 
-	public Rock02(Rock02 previous)
+	public Rock02(Rock02 previous) : base(previous)
 	{
 	}
 }

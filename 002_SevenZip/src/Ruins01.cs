@@ -9,13 +9,14 @@ public class Ruins01 : DestroyableBase
 {
 	public Ruins01()
 	{
+		destroyableType = DestroyableType.Ruins01;
 	}
 
-	public Ruins01(int id)
+	public Ruins01(int id) : base(id, DestroyableType.Ruins01)
 	{
 	}
 
-	public Ruins01(Ruins01 previous)
+	public Ruins01(Ruins01 previous) : base(previous)
 	{
 	}
 }

@@ -22,11 +22,11 @@ public class SinglePlayerMission
 		
 	public int stolenSupplies;
 
-	/// <summary>
-	/// The body is empty, so the arguments are not stored in the fields.
-	/// </summary>
 	public SinglePlayerMission( string levelName, int maxCoins, int maxSupplies )
 	{	
+		this.levelName = levelName;
+		this.maxCoins = maxCoins;
+		this.maxSupplies = maxSupplies;
 	}
 	
 	public SinglePlayerMission() 

@@ -9,13 +9,14 @@ public class Tree01 : DestroyableBase
 {
 	public Tree01()
 	{
+		destroyableType = DestroyableType.Tree01;
 	}
 
-	public Tree01(int id)
+	public Tree01(int id) : base(id, DestroyableType.Tree01)
 	{
 	}
 
-	public Tree01(Tree01 previous)
+	public Tree01(Tree01 previous) : base(previous)
 	{
 	}
 }

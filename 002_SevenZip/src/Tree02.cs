@@ -9,13 +9,14 @@ public class Tree02 : DestroyableBase
 {
 	public Tree02()
 	{
+		destroyableType = DestroyableType.Tree02;
 	}
 
-	public Tree02(int id)
+	public Tree02(int id) : base(id, DestroyableType.Tree02)
 	{
 	}
 
-	public Tree02(Tree02 previous)
+	public Tree02(Tree02 previous) : base(previous)
 	{
 	}
 }

@@ -8,13 +8,14 @@ public class Tree03 : DestroyableBase
 {
 	public Tree03()
 	{
+		destroyableType = DestroyableType.Tree03;
 	}
 
-	public Tree03(int id)
+	public Tree03(int id) : base(id, DestroyableType.Tree03)
 	{
 	}
 
-	public Tree03(Tree03 previous)
+	public Tree03(Tree03 previous) : base(previous)
 	{
 	}
 }

@@ -8,13 +8,14 @@ public class Tree04 : DestroyableBase
 {
 	public Tree04()
 	{
+		destroyableType = DestroyableType.Tree04;
 	}
 
-	public Tree04(int id)
+	public Tree04(int id) : base(id, DestroyableType.Tree04)
 	{
 	}
 
-	public Tree04(Tree04 previous)
+	public Tree04(Tree04 previous) : base(previous)
 	{
 	}
 }

@@ -8,13 +8,14 @@ public class TreeStump01 : DestroyableBase
 {
 	public TreeStump01()
 	{
+		destroyableType = DestroyableType.TreeStump01;
 	}
 
-	public TreeStump01(int id)
+	public TreeStump01(int id) : base(id, DestroyableType.TreeStump01)
 	{
 	}
 
-	public TreeStump01(TreeStump01 previous)
+	public TreeStump01(TreeStump01 previous) : base(previous)
 	{
 	}
 }
