@@ -87,7 +87,8 @@ public static class NGUITools
 
 /// <summary>
 /// Dragging starts on OnDragStart (OnDragDropStart); while it lasts each move of the mouse moves the
-/// item (OnDragDropMove); OnDragEnd drops it on UICamera.hoveredObject (OnDragDropRelease).
+/// item as far as the event camera sees the move (OnDragDropMove); OnDragEnd drops it on
+/// UICamera.hoveredObject (OnDragDropRelease).
 /// </summary>
 public class UIDragDropItem : MonoBehaviour
 {
@@ -109,7 +110,7 @@ public class UIDragDropItem : MonoBehaviour
 	protected virtual void OnDragEnd() { if (mDragging) OnDragDropRelease(UICamera.hoveredObject); }
 
 	protected virtual void OnDragDropStart() { mDragging = true; lastMouse = Input.mousePosition; }
-	protected virtual void OnDragDropMove(Vector3 delta) { transform.localPosition += delta; }
+	protected virtual void OnDragDropMove(Vector3 delta) { transform.localPosition += UICamera.currentCamera.transform.rotation * delta; }
 	protected virtual void OnDragDropRelease(GameObject surface) { mDragging = false; }
 }
 

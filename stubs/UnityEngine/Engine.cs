@@ -126,13 +126,14 @@ namespace UnityEngine
 					if (c.enabled && c.Raycast(ray, out hit, maxDistance)) hits.Add(hit);
 				}
 			}
-			return hits.OrderBy(h => h.distance).ToArray();
+			// In the order the scene holds them, as Unity gives them unsorted.
+			return hits.ToArray();
 		}
 
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
 		{
 			RaycastHit[] hits = RaycastAll(ray, maxDistance, layerMask);
-			hitInfo = hits.FirstOrDefault();
+			hitInfo = hits.OrderBy(h => h.distance).FirstOrDefault();
 			return hits.Length > 0;
 		}
 	}

@@ -29,7 +29,12 @@ namespace UnityEngine
 			else { obj.destroyed = true; Component c = obj as Component; if (c != null) c.gameObject.components.Remove(c); }
 		}
 
-		public static void Destroy(Object obj, float t) { Destroy(obj); }
+		/// <summary>Destroys the object once t seconds of game time have passed.</summary>
+		public static void Destroy(Object obj, float t)
+		{
+			if (t <= 0) Destroy(obj);
+			else Host.pendingDestroy.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
+		}
 
 		public static Object Instantiate(Object original)
 		{
@@ -55,6 +60,11 @@ namespace UnityEngine
 		}
 
 		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
+
+		public static T[] FindObjectsOfType<T>() where T : Object
+		{
+			return GameObject.scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().ToArray();
+		}
 	}
 
 	public class GameObject : Object
@@ -274,10 +284,20 @@ namespace UnityEngine
 	/// </summary>
 	public static class Host
 	{
+		// The engine reads the Windows code pages (cp1252 and the like) that .NET leaves out by default.
+		static Host() { System.Text.Encoding.RegisterProvider(System.Text.CodePagesEncodingProvider.Instance); }
+
+		internal static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
+
 		public static void Step(float deltaTime)
 		{
 			Time.deltaTime = deltaTime * Time.timeScale;
 			Time.time += Time.deltaTime;
+			foreach (KeyValuePair<Object, float> due in pendingDestroy.Where(d => d.Value <= Time.time).ToList())
+			{
+				pendingDestroy.Remove(due);
+				Object.Destroy(due.Key);
+			}
 			foreach (MonoBehaviour b in Behaviours().ToList())
 			{
 				if (!b.enabled || b.destroyed || !b.gameObject.activeInHierarchy) continue;
@@ -304,6 +324,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			foreach (GameObject g in GameObject.scene.ToList()) g.DestroyTree();
+			pendingDestroy.Clear();
 			Time.time = 0; Time.deltaTime = 0; Time.timeScale = 1;
 			Input.Reset();
 			Debug.lines.Clear();
