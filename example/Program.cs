@@ -99,6 +99,16 @@ public static class Program
 			else if (v is IDictionary d) Console.WriteLine(f.Name + ": " + d.Count + " entries");
 			else if (v != null && (f.FieldType.IsPrimitive || f.FieldType.IsEnum || v is string)) Console.WriteLine(f.Name + ": " + v);
 		}
+		if (script is CreatePathRaw && PathRaw.data != null)
+		{
+			Console.WriteLine("PathRaw.data: " + PathRaw.data.GetLength(0) + " columns, " + PathRaw.data.GetLength(1) + " rows");
+			for (int y = 0; y < PathRaw.data.GetLength(1); y++)
+			{
+				int[] row = Enumerable.Range(0, PathRaw.data.GetLength(0)).Select(x => PathRaw.data[x, y]).ToArray();
+				int used = Array.FindLastIndex(row, v => v != 0) + 1;
+				Console.WriteLine("row " + y + ": " + string.Join(" ", row.Take(Math.Max(used, 1))));
+			}
+		}
 		if (Application.openedURL != null) Console.WriteLine("opened URL " + Application.openedURL);
 		if (Application.loadedLevel >= 0) Console.WriteLine("loaded scene " + Application.loadedLevel);
 	}

@@ -280,7 +280,7 @@ namespace UnityEngine
 
 	/// <summary>
 	/// The engine's part, which Unity plays: Step runs one frame (Start before the first Update,
-	/// then Update and the coroutines of every enabled behaviour on an active object).
+	/// then Update, OnGUI and the coroutines of every enabled behaviour on an active object).
 	/// </summary>
 	public static class Host
 	{
@@ -304,6 +304,8 @@ namespace UnityEngine
 				if (!b.started) { b.started = true; Call(b, "Start"); }
 				Call(b, "Update");
 			}
+			foreach (MonoBehaviour b in Behaviours().ToList())
+				if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) Call(b, "OnGUI");
 			foreach (MonoBehaviour b in Behaviours().ToList())
 			{
 				if (b.destroyed || !b.gameObject.activeInHierarchy) continue;
