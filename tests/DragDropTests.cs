@@ -94,14 +94,21 @@ public class DragDropTests
 		Assert.Contains("Slot not dropped inside game field", Debug.lines);
 	}
 
-	[Fact]
-	public void BuildingReleasedOverTheFieldDeploysAndShrinksAway()
+	/// <summary>Building 7 stands at (10, 1, 10) under the mouse; it is picked up and the mouse moved to (x, y) for a frame.</summary>
+	static MonoBehaviour DragBuildingTo(float x, float y)
 	{
 		MonoBehaviour building = Start("DragDropBuilding", 1);
 		Input.mousePosition = new Vector3(10, 10, 0);
 		building.SendMessage("OnDragStart");
-		Input.mousePosition = new Vector3(12, 10, 0);
+		Input.mousePosition = new Vector3(x, y, 0);
 		Frames(1);
+		return building;
+	}
+
+	[Fact]
+	public void BuildingReleasedOverTheFieldDeploysAndShrinksAway()
+	{
+		MonoBehaviour building = DragBuildingTo(12, 10);
 		UICamera.hoveredObject = Scene.field;
 		building.SendMessage("OnDragEnd");
 
@@ -116,11 +123,7 @@ public class DragDropTests
 	[Fact]
 	public void BuildingOverSelfDestructionShowsThatErrorAndDeploysNothing()
 	{
-		MonoBehaviour building = Start("DragDropBuilding", 1);
-		Input.mousePosition = new Vector3(10, 10, 0);
-		building.SendMessage("OnDragStart");
-		Input.mousePosition = new Vector3(65, 65, 0);
-		Frames(1);
+		MonoBehaviour building = DragBuildingTo(65, 65);
 		Assert.Equal(new[] { "notOnGround" }, Scene.editor.shownErrors);
 		building.SendMessage("OnDrag", Vector2.zero);
 		UICamera.hoveredObject = Scene.field;
