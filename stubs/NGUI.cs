@@ -126,15 +126,15 @@ public abstract class UITweener : MonoBehaviour
 		tween.duration = duration;
 		tween.elapsed = 0;
 		tween.enabled = true;
-		tween.started = false;
+		tween.fromTaken = false;
 		return tween;
 	}
 
-	bool started;
+	bool fromTaken;
 
 	void Update()
 	{
-		if (!started) { started = true; From(); }
+		if (!fromTaken) { fromTaken = true; From(); }
 		elapsed += Time.deltaTime;
 		float t = duration <= 0 ? 1 : Mathf.Clamp01(elapsed / duration);
 		Apply(t);

@@ -37,12 +37,11 @@ namespace UnityEngine
 	public static class Debug
 	{
 		public static readonly List<string> lines = new List<string>();
-		public static bool print = true;
 		static void Write(string kind, object message)
 		{
 			string line = kind + message;
 			lines.Add(line);
-			if (print) Console.WriteLine(line);
+			Console.WriteLine(line);
 		}
 		public static void Log(object message) { Write("", message); }
 		public static void LogWarning(object message) { Write("Warning: ", message); }
@@ -141,7 +140,6 @@ namespace UnityEngine
 	/// <summary>An orthographic camera: a screen point is that many units right and up of the camera, looking along its forward.</summary>
 	public class Camera : Behaviour
 	{
-		public static Camera main { get { return FindObjectOfType<Camera>(); } }
 		public Ray ScreenPointToRay(Vector3 position)
 		{
 			return new Ray(transform.position + transform.rotation * new Vector3(position.x, position.y, 0), transform.rotation * Vector3.forward);
@@ -154,7 +152,6 @@ namespace UnityEngine
 		public TextAsset(byte[] data) { this.data = data; }
 		public TextAsset(string text) : this(Encoding.UTF8.GetBytes(text)) { }
 		public string text { get { return Encoding.UTF8.GetString(data); } }
-		public byte[] bytes { get { return data; } }
 	}
 
 	/// <summary>Loads Resources/NAME.txt beside the program as a TextAsset, as Unity loads a text asset.</summary>
@@ -174,19 +171,14 @@ namespace UnityEngine
 	public class AnimationClip : Object { }
 	public class Animation : Behaviour { }
 
-	/// <summary>Keeps whether it emits and plays.</summary>
+	/// <summary>Keeps whether it emits.</summary>
 	public class ParticleSystem : Component
 	{
 		public bool enableEmission = true;
-		public bool isPlaying;
-		public void Play() { isPlaying = true; }
-		public void Stop() { isPlaying = false; }
 	}
 
-	public class ParticleEmitter : Component
-	{
-		public bool emit = true;
-	}
+	public class ParticleEmitter : Component { }
+
 
 	[AttributeUsage(AttributeTargets.Class)] public sealed class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public sealed class RequireComponent : Attribute { public RequireComponent(Type requiredComponent) { } }
