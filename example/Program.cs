@@ -84,7 +84,7 @@ public static class Program
 	static void Show(MonoBehaviour script, HashSet<GameObject> before)
 	{
 		Console.WriteLine("--- shown");
-		foreach (UILabel label in script.GetComponentsInChildren<UILabel>().Where(l => l.text != ""))
+		foreach (UILabel label in script.GetComponentsInChildren<UILabel>().Where(l => !string.IsNullOrEmpty(l.text)))
 			Console.WriteLine("label " + label.name + ": " + label.text);
 		foreach (string text in GUI.labels.Distinct()) Console.WriteLine("GUI label: " + text);
 		foreach (GameObject spawned in UnityEngine.Object.FindObjectsOfType<Transform>().Select(t => t.gameObject).Where(g => !before.Contains(g) && g.transform.parent == null && g != script.gameObject))
@@ -109,6 +109,7 @@ public static class Program
 				Console.WriteLine("row " + y + ": " + string.Join(" ", row.Take(Math.Max(used, 1))));
 			}
 		}
+		if (Time.timeScale != 1) Console.WriteLine("time scale " + Time.timeScale);
 		if (Application.openedURL != null) Console.WriteLine("opened URL " + Application.openedURL);
 		if (Application.loadedLevel >= 0) Console.WriteLine("loaded scene " + Application.loadedLevel);
 	}
