@@ -94,6 +94,7 @@ public static class Program
 			+ ", position " + t.position + ", rotation " + t.eulerAngles + ", scale " + t.localScale);
 		foreach (FieldInfo f in script.GetType().GetFields(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 		{
+			if (f.IsInitOnly || f.IsLiteral) continue;
 			object v = f.GetValue(f.IsStatic ? null : script);
 			if (v is Array a) Console.WriteLine(f.Name + ": " + f.FieldType.GetElementType().Name + "[" + a.Length + "]");
 			else if (v is IDictionary d) Console.WriteLine(f.Name + ": " + d.Count + " entries");
