@@ -54,17 +54,13 @@ namespace UnityEngine
 			return copy;
 		}
 
-		public static Object FindObjectOfType(Type type)
-		{
-			return GameObject.scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).FirstOrDefault(type.IsInstanceOfType);
-		}
+		static IEnumerable<Component> ActiveComponents() { return GameObject.scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components); }
+
+		public static Object FindObjectOfType(Type type) { return ActiveComponents().FirstOrDefault(type.IsInstanceOfType); }
 
 		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
 
-		public static T[] FindObjectsOfType<T>() where T : Object
-		{
-			return GameObject.scene.Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<T>().ToArray();
-		}
+		public static T[] FindObjectsOfType<T>() where T : Object { return ActiveComponents().OfType<T>().ToArray(); }
 	}
 
 	public class GameObject : Object
@@ -110,7 +106,6 @@ namespace UnityEngine
 
 		public static GameObject Find(string name)
 		{
-			if (name.StartsWith("/")) name = name.Substring(1);
 			return scene.FirstOrDefault(g => g.activeInHierarchy && g.name == name);
 		}
 
@@ -167,10 +162,9 @@ namespace UnityEngine
 		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 		public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
 		public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
-		public Component GetComponent(Type type) { return gameObject.GetComponent(type); }
 		public T[] GetComponentsInChildren<T>() { return gameObject.GetComponentsInChildren<T>(); }
 		public void SendMessage(string methodName, object value = null) { gameObject.SendMessage(methodName, value); }
-		internal virtual Component Copy() { Component c = (Component)MemberwiseClone(); return c; }
+		internal Component Copy() { return (Component)MemberwiseClone(); }
 	}
 
 	public class Transform : Component
@@ -288,14 +282,11 @@ namespace UnityEngine
 				pendingDestroy.Remove(due);
 				Object.Destroy(due.Key);
 			}
+			Start();
 			foreach (MonoBehaviour b in Behaviours().ToList())
-			{
-				if (!b.enabled || b.destroyed || !b.gameObject.activeInHierarchy) continue;
-				if (!b.started) { b.started = true; Call(b, "Start"); }
-				Call(b, "Update");
-			}
+				if (Live(b)) Call(b, "Update");
 			foreach (MonoBehaviour b in Behaviours().ToList())
-				if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) Call(b, "OnGUI");
+				if (Live(b)) Call(b, "OnGUI");
 			foreach (MonoBehaviour b in Behaviours().ToList())
 			{
 				if (b.destroyed || !b.gameObject.activeInHierarchy) continue;
@@ -309,7 +300,7 @@ namespace UnityEngine
 		public static void Start()
 		{
 			foreach (MonoBehaviour b in Behaviours().ToList())
-				if (b.enabled && !b.started && b.gameObject.activeInHierarchy) { b.started = true; Call(b, "Start"); }
+				if (Live(b) && !b.started) { b.started = true; Call(b, "Start"); }
 		}
 
 		/// <summary>Empties the scene and sets the clock, the input and the records back.</summary>
@@ -324,6 +315,8 @@ namespace UnityEngine
 			Application.openedURL = null;
 			Application.loadedLevel = -1;
 		}
+
+		static bool Live(MonoBehaviour b) { return b.enabled && !b.destroyed && b.gameObject.activeInHierarchy; }
 
 		static IEnumerable<MonoBehaviour> Behaviours() { return GameObject.scene.ToList().SelectMany(g => g.components).OfType<MonoBehaviour>(); }
 
