@@ -20,7 +20,7 @@ public static class Program
 	{
 		if (args.Length == 0)
 		{
-			Console.WriteLine("usage: <Script> [--file F]... [--slot N] [--set Class.field=value]... [--mouse x,y] [--key K]... [--send Message[:arg]]... [--frames N]");
+			Console.WriteLine("usage: <Script> [--file F]... [--slot N] [--set Class.field[.field]=value]... [--mouse x,y] [--key K]... [--send Message[:arg]]... [--frames N]");
 			Console.WriteLine("       message");
 			return 2;
 		}
@@ -70,14 +70,18 @@ public static class Program
 		return int.TryParse(value, out int n) ? (object)n : value;
 	}
 
-	/// <summary>Sets a static field of one of the scripts' classes, as the game sets it before the scene runs.</summary>
+	/// <summary>Sets a static field of one of the scripts' classes, or a field of the object it holds (Class.field.field), as the game sets it before the scene runs.</summary>
 	static void Set(string assignment)
 	{
 		string[] parts = assignment.Split('=');
-		int dot = parts[0].LastIndexOf('.');
-		Type type = typeof(ReplaySubMenu).Assembly.GetType(parts[0].Substring(0, dot));
+		string[] path = parts[0].Split('.');
+		int n = 1;
+		Type type;
+		while ((type = typeof(ReplaySubMenu).Assembly.GetType(string.Join(".", path, 0, n))) == null) n++;
 		object target = type == typeof(GameManager) ? Singleton<GameManager>.Instance : null;
-		FieldInfo field = type.GetField(parts[0].Substring(dot + 1), BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance);
+		BindingFlags flags = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance;
+		for (; n < path.Length - 1; n++) type = (target = type.GetField(path[n], flags).GetValue(target)).GetType();
+		FieldInfo field = type.GetField(path[n], flags);
 		field.SetValue(target, Convert.ChangeType(parts[1], field.FieldType));
 	}
 
@@ -113,6 +117,7 @@ public static class Program
 		if (Time.timeScale != 1) Console.WriteLine("time scale " + Time.timeScale);
 		if (Application.openedURL != null) Console.WriteLine("opened URL " + Application.openedURL);
 		if (Application.loadedLevel >= 0) Console.WriteLine("loaded scene " + Application.loadedLevel);
+		if (ReplayHandler.currentFrame != 0) Console.WriteLine("replay frame " + ReplayHandler.currentFrame);
 	}
 
 	/// <summary>One GetWarInfo through MyProtoBuffer and back.</summary>
