@@ -4,27 +4,13 @@ using Xunit;
 
 public class ReplaySubMenuTests
 {
-	/// <summary>A replay screen with every label as the inspector gives it, and three bullets.</summary>
+	/// <summary>The replay screen as the example's scene gives it: every label, and three bullets.</summary>
 	static ReplaySubMenu Screen()
 	{
-		Host.Reset();
+		Scene.Build();
 		AudioController.played.Clear();
 		Time.time = 10;
-		GameObject screen = new GameObject("ReplaySubMenu");
-		ReplaySubMenu menu = screen.AddComponent<ReplaySubMenu>();
-		foreach (var field in typeof(ReplaySubMenu).GetFields().Where(f => f.FieldType == typeof(UILabel)))
-		{
-			field.SetValue(menu, new GameObject(field.Name).AddComponent<UILabel>());
-		}
-		menu.visibleBullets = new GameObject[3];
-		for (int i = 0; i < 3; i++)
-		{
-			menu.visibleBullets[i] = new GameObject("bullet" + i);
-			GameObject child = new GameObject("label");
-			child.transform.parent = menu.visibleBullets[i].transform;
-			child.AddComponent<UILabel>();
-		}
-		return menu;
+		return (ReplaySubMenu)Scene.Add("ReplaySubMenu", 1);
 	}
 
 	[Fact]
