@@ -63,6 +63,8 @@ public class DragDropTests
 		Assert.True(card.enabled);
 		Assert.NotNull(card.GetComponent<TweenPosition>());
 		Assert.Empty(CoreCommunicationHandler.calls);
+		Frames(15);
+		Assert.True(card.transform.localPosition == Vector3.zero);
 	}
 
 	[Fact]

@@ -9,6 +9,7 @@ public class DragDropBattleCard : MonoBehaviour
 	private IsometricCameraJalvovik isometricCameraJalvovik;		// Used to get access to camera and camera offset.
 	
 	private bool pressStarted;									// If the mouse button has been pressed
+	private Vector3 slotPosition;								// The local position the card stood at when the press began
 	
 	private Camera guiCamera;									// The camera that has the player GUI
 	
@@ -148,7 +149,7 @@ public class DragDropBattleCard : MonoBehaviour
 		else
 		{
 			// Move away and back again
-			Vector3 position = myTransform.position;
+			Vector3 position = slotPosition;
 			TweenPosition.Begin(gameObject, 0.5f, position);
 			
 			// On a miss this component stays enabled, so the card can be dragged again. Only the
@@ -202,6 +203,7 @@ public class DragDropBattleCard : MonoBehaviour
 		if(isPressed)
 		{
 			pressStarted = true;
+			slotPosition = myTransform.localPosition;
 		}
 		else
 		{
