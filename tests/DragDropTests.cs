@@ -77,6 +77,31 @@ public class DragDropTests
 		Assert.Null(GameObject.Find("SlotParticleDrag(Clone)"));
 	}
 
+	/// <summary>A box of the given tag whose top is y, 10 by 10 around (x, z).</summary>
+	static void Box(string tag, float x, float y, float z)
+	{
+		GameObject box = new GameObject(tag) { tag = tag };
+		box.transform.position = new Vector3(x, y - 0.5f, z);
+		box.AddComponent<BoxCollider>().size = new Vector3(10, 1, 10);
+	}
+
+	[Fact]
+	public void UnitSlotDragShowsOkOnlyOverASpawnArea()
+	{
+		MonoBehaviour slot = Start("DragDropUnitSlot", 1);
+		Box(Tags.spawnArea, 20, -2, 20);
+		Box("Rock", 20, -4, 20);
+		foreach (var (x, ok) in new[] { (3f, false), (20f, true) })
+		{
+			Input.mousePosition = new Vector3(x, x, 0);
+			slot.SendMessage("OnPress", true);
+			slot.SendMessage("OnDrag", new Vector2(1, 1));
+			DragDropSlotParticleDragPrefabObject shown = GameObject.Find("SlotParticleDrag(Clone)").GetComponent<DragDropSlotParticleDragPrefabObject>();
+			Assert.Equal((ok, !ok), (shown.okParticleSystem.enableEmission, shown.notOkParticleSystem.enableEmission));
+			slot.SendMessage("OnPress", false);
+		}
+	}
+
 	[Fact]
 	public void SpellSlotGoesToItsOwnDeployAndIsNotReactivated()
 	{

@@ -165,35 +165,6 @@ public class DragDropUnitSlot : MonoBehaviour
 					{
 						Vector3 hitPoint = hit.point;
 						
-						// Check if the drop position is a valid position (meaning is spawning allowed at the position)
-						Ray ray = new Ray(hitPoint, Vector3.down);
-						RaycastHit[] hits = Physics.RaycastAll(ray);
-                        
-						// This loop's hit shadows the field. The last collider in the array sets
-						// which indicator shows.
-						foreach (RaycastHit hit in hits)
-						{
-							// If we don't find a spawn area
-							if(hit.collider.gameObject.tag != Tags.spawnArea && hit.collider.gameObject.tag != Tags.graveTag)
-							{
-								// Display the not-ok indicator
-								if(notOkParticleSystem != null && okParticleSystem != null)
-								{
-									notOkParticleSystem.enableEmission = true;
-									okParticleSystem.enableEmission = false;
-								}
-							}
-							else
-							{
-								// Display the ok indicator
-								if(notOkParticleSystem != null && okParticleSystem != null)
-								{
-									notOkParticleSystem.enableEmission = false;
-									okParticleSystem.enableEmission = true;
-								}
-							}
-						}
-						
 						// Instantiate the drag distance idnicator at the relative position
 						slotParticleDrag = Instantiate (slotParticleDragPrefab, 
 						                                hitPoint, 
@@ -205,6 +176,31 @@ public class DragDropUnitSlot : MonoBehaviour
 						// Get the ParticleSystem so we can enable and disable it on mouse-feedback.
 						okParticleSystem = slotParticleDrag.GetComponent<DragDropSlotParticleDragPrefabObject>().okParticleSystem;
 						notOkParticleSystem = slotParticleDrag.GetComponent<DragDropSlotParticleDragPrefabObject>().notOkParticleSystem;
+						
+						// Check if the drop position is a valid position (meaning is spawning allowed at the position)
+						Ray ray = new Ray(hitPoint, Vector3.down);
+						RaycastHit[] hits = Physics.RaycastAll(ray);
+                        
+						// Display the not-ok indicator unless a spawn area is found below. This loop's
+						// hit shadows the field; the hits come unsorted, so any of them may be the spawn area.
+						if(notOkParticleSystem != null && okParticleSystem != null)
+						{
+							notOkParticleSystem.enableEmission = true;
+							okParticleSystem.enableEmission = false;
+						}
+						foreach (RaycastHit hit in hits)
+						{
+							// If we find a spawn area
+							if(hit.collider.gameObject.tag == Tags.spawnArea || hit.collider.gameObject.tag == Tags.graveTag)
+							{
+								// Display the ok indicator
+								if(notOkParticleSystem != null && okParticleSystem != null)
+								{
+									notOkParticleSystem.enableEmission = false;
+									okParticleSystem.enableEmission = true;
+								}
+							}
+						}
 					}
 				}
 			}
