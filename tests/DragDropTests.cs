@@ -147,11 +147,13 @@ public class DragDropTests
 		Assert.False(building.gameObject);
 	}
 
+	/// <summary>A rock lies under the self-destruction object and comes after it in the hits.</summary>
 	[Fact]
 	public void BuildingOverSelfDestructionShowsThatErrorAndDeploysNothing()
 	{
 		MonoBehaviour building = DragBuildingTo(65, 65);
 		Assert.Equal(new[] { "notOnGround" }, Scene.editor.shownErrors);
+		Box("Rock", 65, -2, 65);
 		building.SendMessage("OnDrag", Vector2.zero);
 		UICamera.hoveredObject = Scene.field;
 		building.SendMessage("OnDragEnd");

@@ -73,11 +73,12 @@ public class DragDropBuilding : UIDragDropItem
                     if (!EditorHandler.limitOfBuildingsUsed)
                     {
                         Ray ray = new Ray(transform.position, Vector3.down);
-                        // Every collider straight below is tested. The flag ends up as whatever
-                        // the last hit in the array gives, and RaycastAll results are not sorted
-                        // by distance.
+                        // Every collider straight below is tested. RaycastAll results are not
+                        // sorted by distance, so the flag is set when any hit is a self-destruction
+                        // object.
                         RaycastHit[] hits = Physics.RaycastAll(ray);
 
+                        selfDestructionStarted = false;
                         foreach (RaycastHit hit in hits)
                         {
                             if (hit.collider.gameObject.tag == Tags.selfDestruction)
@@ -89,11 +90,6 @@ public class DragDropBuilding : UIDragDropItem
                                 positionChange += Input.GetAxis("Mouse Y");
                                 gameObject.transform.position = hit.transform.position +
                                     new Vector3(0, positionChange, 0);
-                            }
-
-                            else
-                            {
-                                selfDestructionStarted = false;
                             }
                         }
                     }
