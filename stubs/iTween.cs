@@ -1,4 +1,4 @@
-// Stand-in for iTween (a tween plug-in of the host engine): MoveFrom and RotateTo as the samples
+// Stand-in for iTween (a tween plug-in of the host engine): MoveFrom and RotateBy as the samples
 // call them, done over time by a behaviour on the object, with the eases and loops they name.
 using System;
 using System.Collections;
@@ -32,13 +32,14 @@ public class iTween : MonoBehaviour
 		tween.Position = tween.from;
 	}
 
-	public static void RotateTo(GameObject target, Vector3 rotation, float time)
+	/// <summary>Turns the object by the given fractions of a full turn about each axis.</summary>
+	public static void RotateBy(GameObject target, Vector3 amount, float time)
 	{
 		iTween tween = target.AddComponent<iTween>();
 		tween.rotate = true;
 		tween.time = time;
 		tween.from = target.transform.eulerAngles;
-		tween.to = rotation;
+		tween.to = tween.from + amount * 360;
 	}
 
 	void Read(Hashtable args)

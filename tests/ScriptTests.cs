@@ -91,7 +91,7 @@ public class ScriptTests
 		Assert.Equal(1.5f, move.transform.localPosition.x, 3);
 		Hold(KeyCode.None, 1);
 		Assert.Equal(0, move.transform.localPosition.x, 2);
-		Assert.True((rotate.transform.eulerAngles - new Vector3(0.25f, 0.5f, 0.75f)).magnitude < 1e-2f);
+		Assert.True(Quaternion.Angle(rotate.transform.rotation, Quaternion.Euler(90, 180, 270)) < 0.5f);
 		Hold(KeyCode.None, 2);
 		Assert.Equal(3, move.transform.localPosition.x, 2);
 	}
