@@ -41,10 +41,11 @@ public class CreatePathRaw : MonoBehaviour {
 				int x=0;
 				foreach(string y in line)
 				{
-					if(Regex.Match (y,@"^[0-9]+$").Success)
+					if(Regex.Match (y,@"^[0-9]+$").Success && Regex.Match (line[0],@"^[0-9]+$").Success)
 					{
-						// The first field in a line is the row index, so a line numbered at or
-						// past the row count, or a line with more than 256 fields, throws.
+						// The first field in a line is the row index, so a line without one, such as a
+						// header, is skipped, and a line numbered at or past the row count, or a line
+						// with more than 256 fields, throws.
 						PathRaw.data[x,System.Convert.ToInt32(line[0])]=System.Convert.ToInt32(y);
 					}
 					x++;
