@@ -57,6 +57,7 @@ public class ReplaySubMenuTests
 		};
 		foreach (var step in expected)
 		{
+			Time.time += 1;
 			menu.ReplaySpeedButtonClicked();
 			Assert.Equal(step, (menu.speedNumberFactor.text, Time.timeScale, GlobalProperties.gameType, Steroids.fixedUpdateFactor, Steroids.chunkSize));
 		}

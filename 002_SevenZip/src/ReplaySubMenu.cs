@@ -169,6 +169,7 @@ public class ReplaySubMenu : SubMenuBase
         // click time is ignored.
         if (Time.time - replaySubMenuLastClickTime > GlobalProperties.clickIntervalTime)
         {
+            replaySubMenuLastClickTime = Time.time;
             AudioController.Play("Click");
 
             // A factor of 0, as it is before the first click, also goes up, so the first press
@@ -218,6 +219,7 @@ public class ReplaySubMenu : SubMenuBase
         {
             if (Time.time - replaySubMenuLastClickTime > GlobalProperties.clickIntervalTime)
             {
+                replaySubMenuLastClickTime = Time.time;
                 AudioController.Play("Click");
                 // Scene index 0 is loaded to leave the replay.
                 SceneChanger.LoadScene(0);
@@ -229,6 +231,7 @@ public class ReplaySubMenu : SubMenuBase
     {
         if (Time.time - replaySubMenuLastClickTime > GlobalProperties.clickIntervalTime)
         {
+            replaySubMenuLastClickTime = Time.time;
             AudioController.Play("Click");
             ReplayHandler.RestartReplay();
         }
