@@ -32,10 +32,7 @@ public static class Scene
 		ground.center = new Vector3(0, -0.5f, 0);
 		ground.size = new Vector3(100, 1, 100);
 
-		GameObject selfDestruction = new GameObject("SelfDestructionZone");
-		selfDestruction.tag = Tags.selfDestruction;
-		selfDestruction.transform.position = new Vector3(65, 0, 65);
-		selfDestruction.AddComponent<BoxCollider>().size = new Vector3(10, 1, 10);
+		Box("SelfDestructionZone", Tags.selfDestruction, new Vector3(65, 0, 65));
 
 		new GameObject("BattleCamera").AddComponent<IsometricCameraJalvovik>().cameraZoom = 30;
 		GameObject editorObject = new GameObject("Editor");
@@ -54,6 +51,14 @@ public static class Scene
 			.Select(n => new WebplayerMaterialsReferenceSingleton.Unit { unitName = n }).ToList();
 		CoreCommunicationHandler.calls.Clear();
 		EditorHandler.limitOfBuildingsUsed = false;
+	}
+
+	/// <summary>A tagged box collider, 10 by 1 by 10 around the given centre.</summary>
+	public static void Box(string name, string tag, Vector3 centre)
+	{
+		GameObject box = new GameObject(name) { tag = tag };
+		box.transform.position = centre;
+		box.AddComponent<BoxCollider>().size = new Vector3(10, 1, 10);
 	}
 
 	/// <summary>

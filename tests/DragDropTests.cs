@@ -77,20 +77,12 @@ public class DragDropTests
 		Assert.Null(GameObject.Find("SlotParticleDrag(Clone)"));
 	}
 
-	/// <summary>A box of the given tag whose top is y, 10 by 10 around (x, z).</summary>
-	static void Box(string tag, float x, float y, float z)
-	{
-		GameObject box = new GameObject(tag) { tag = tag };
-		box.transform.position = new Vector3(x, y - 0.5f, z);
-		box.AddComponent<BoxCollider>().size = new Vector3(10, 1, 10);
-	}
-
 	[Fact]
 	public void UnitSlotDragShowsOkOnlyOverASpawnArea()
 	{
 		MonoBehaviour slot = Start("DragDropUnitSlot", 1);
-		Box(Tags.spawnArea, 20, -2, 20);
-		Box("Rock", 20, -4, 20);
+		Scene.Box("SpawnArea", Tags.spawnArea, new Vector3(20, -2.5f, 20));
+		Scene.Box("Rock", "Rock", new Vector3(20, -4.5f, 20));
 		foreach (var (x, ok) in new[] { (3f, false), (20f, true) })
 		{
 			Input.mousePosition = new Vector3(x, x, 0);
@@ -153,7 +145,7 @@ public class DragDropTests
 	{
 		MonoBehaviour building = DragBuildingTo(65, 65);
 		Assert.Equal(new[] { "notOnGround" }, Scene.editor.shownErrors);
-		Box("Rock", 65, -2, 65);
+		Scene.Box("Rock", "Rock", new Vector3(65, -2.5f, 65));
 		building.SendMessage("OnDrag", Vector2.zero);
 		UICamera.hoveredObject = Scene.field;
 		building.SendMessage("OnDragEnd");
