@@ -1,4 +1,3 @@
-using System;
 using Base;
 using Matchmaker.Network;
 using AllianceInfo = Matchmaker.Network.AllianceInfo;
@@ -48,8 +47,7 @@ public static class ServerGUIBridge
 	public static long differentGameCenterGameAdditionalId = 0;
 	
 	/// <summary>
-	/// Raised with a null sender and EventArgs.Empty. Listeners must read the static fields above
-	/// for the data.
+	/// Raised without arguments. Listeners must read the static fields above for the data.
 	/// </summary>
 	public static event EventHandler joinableAllianceListUpdated;
 	public static event EventHandler searchAllianceListUpdated;
