@@ -149,8 +149,7 @@ public class DragDropBattleCard : MonoBehaviour
 		else
 		{
 			// Move away and back again
-			Vector3 position = slotPosition;
-			TweenPosition.Begin(gameObject, 0.5f, position);
+			TweenPosition.Begin(gameObject, 0.5f, slotPosition);
 			
 			// On a miss this component stays enabled, so the card can be dragged again. Only the
 			// preview particle is removed.
@@ -185,9 +184,7 @@ public class DragDropBattleCard : MonoBehaviour
 							Destroy (cardParticleDrag);
 						}
 						
-						Vector3 cardVector3 = new Vector3(hit.point.x, hit.point.y, hit.point.z);
-						
-						cardParticleDrag = Instantiate (cardParticleDragPrefab, cardVector3, Quaternion.identity) as GameObject;
+						cardParticleDrag = Instantiate (cardParticleDragPrefab, hit.point, Quaternion.identity) as GameObject;
 					}
 				}
 			}

@@ -171,7 +171,7 @@ public class DragDropUnitSlot : MonoBehaviour
 						                                Quaternion.identity) as GameObject;
 						
 						// Last minute positioning
-                        slotParticleDrag.transform.position = new Vector3(hit.point.x, hit.point.y, hit.point.z);
+                        slotParticleDrag.transform.position = hitPoint;
 						
 						// Get the ParticleSystem so we can enable and disable it on mouse-feedback.
 						okParticleSystem = slotParticleDrag.GetComponent<DragDropSlotParticleDragPrefabObject>().okParticleSystem;
