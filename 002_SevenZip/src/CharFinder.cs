@@ -43,7 +43,7 @@ public class CharFinder : MonoBehaviour {
 		{
 			Debug.LogError("Reprocessing...");
 			Process();
-				char c2='?';
+				char previousChar='?';
 				string charstr="";
 
 				foreach (var entry in chars)
@@ -51,9 +51,9 @@ public class CharFinder : MonoBehaviour {
 					var c=(char)(entry.Key);
 					// Leaves out a newline only when the entry just before it is '~' or ':'; the
 					// order follows dictionary enumeration, not character code.
-					if((c!='\n')||(c2!='~' && c2!=':'))
+					if((c!='\n')||(previousChar!='~' && previousChar!=':'))
 					charstr += c;
-					c2 = c;
+					previousChar = c;
 				}
 
 				// The byte count is taken in cp1252, a single-byte encoding, so it matches the

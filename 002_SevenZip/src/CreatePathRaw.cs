@@ -14,9 +14,9 @@ public class CreatePathRaw : MonoBehaviour {
 		{
 			string data =files[0].text;
 			
-			string[] split = data.Split("\n"[0]);
+			string[] split = data.Split('\n');
 			
-			int[,] oldd = PathRaw.data;
+			int[,] oldData = PathRaw.data;
 
 			// The new table is 256 columns by one row per input line; the split count includes
 			// blank lines.
@@ -28,15 +28,15 @@ public class CreatePathRaw : MonoBehaviour {
 					// Column 0 is set to -1 first, and then overwritten by any old value that
 					// falls inside the old bounds.
 					if(x==0)PathRaw.data [x,y]=-1;
-					if(oldd!=null && x<oldd.GetLength(0) && y<oldd.GetLength(1))
-					PathRaw.data[x,y]=oldd[x,y];
+					if(oldData!=null && x<oldData.GetLength(0) && y<oldData.GetLength(1))
+					PathRaw.data[x,y]=oldData[x,y];
 				}
 			}
 			
 			foreach(string l in split)
 			{
 				if(l.Trim ()=="")continue;
-				var line=l.Trim ().Split("\t"[0]);
+				var line=l.Trim ().Split('\t');
 				
 				int x=0;
 				foreach(string y in line)
