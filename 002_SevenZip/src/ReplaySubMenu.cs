@@ -134,8 +134,7 @@ public class ReplaySubMenu : SubMenuBase
 
         SetVisibleOverallDamageBulletsTo(0);
 
-        // Despite its name, this writes the current base damage percentage into the timer label.
-        CalculateAndUpdateRemainingTime();
+        ShowBaseDamageInReplayTimer();
 
         LocalizeNeededElements();
     }
@@ -258,7 +257,7 @@ public class ReplaySubMenu : SubMenuBase
 	/*
 	*	Description		: Battle State is shown by percentage and a calculation of the overall damage in the battle
 	*/
-	void CalculateAndUpdateRemainingTime()
+	void ShowBaseDamageInReplayTimer()
 	{
 		replayTimer.text = NetworkReplayContainer.battleState.getBaseDamage() + "%";
 	}
