@@ -202,7 +202,7 @@ public class SettingsSubMenu : SubMenuBase
 
     #endregion
 
-    #region MyProtoMuteUpdateFunctions
+    #region MuteUpdateFunctions
 
     private void UpdateMusicMuteStatus()
     {
