@@ -76,7 +76,7 @@ public class BuildingController : MonoBehaviour
         /// TicksPerSecond / TicksPerMillisecond is 10,000,000 / 10,000 = 1000, then divided by 1000
         /// gives 1, and times 3 gives 3.
         /// </summary>
-        float idleChangeDirectionTime = (float)System.TimeSpan.TicksPerSecond / (float)System.TimeSpan.TicksPerMillisecond / 1000f * 3f; // 3 seconds as a starting point
+        float idleChangeDirectionTime = System.TimeSpan.TicksPerSecond / System.TimeSpan.TicksPerMillisecond / 1000f * 3f; // 3 seconds as a starting point
         float idleChangeDirectionTimeCounter = 0;
         float idleCooldown;
         int idleDirection;
