@@ -318,7 +318,7 @@ namespace UnityEngine
 
 		static bool Live(MonoBehaviour b) { return b.enabled && !b.destroyed && b.gameObject.activeInHierarchy; }
 
-		static IEnumerable<MonoBehaviour> Behaviours() { return GameObject.scene.ToList().SelectMany(g => g.components).OfType<MonoBehaviour>(); }
+		static IEnumerable<MonoBehaviour> Behaviours() { return GameObject.scene.SelectMany(g => g.components).OfType<MonoBehaviour>(); }
 
 		/// <summary>Calls a method by name on a component, as Unity calls its messages; false if it has none.</summary>
 		public static bool Call(Component target, string methodName, object value = null)
