@@ -14,7 +14,8 @@ using UnityEngine;
 /// </summary>
 public static class Program
 {
-	const float FrameTime = 1f / 30;
+	/// <summary>The length of one frame the start and the tests run, 1/30 s.</summary>
+	public const float FrameTime = 1f / 30;
 
 	public static int Main(string[] args)
 	{

@@ -7,7 +7,7 @@ public class DragDropTests
 {
 	static void Frames(int n)
 	{
-		for (; n > 0; n--) Host.Step(1f / 30);
+		for (; n > 0; n--) Host.Step(Program.FrameTime);
 	}
 
 	static MonoBehaviour Start(string script, int slot)

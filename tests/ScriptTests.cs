@@ -8,8 +8,6 @@ using Xunit;
 /// <summary>The editor tools and small scripts in the example's scene, a frame at a time.</summary>
 public class ScriptTests
 {
-	const float Frame = 1f / 30;
-
 	static MonoBehaviour Start(string script, params string[] lines)
 	{
 		Scene.Build();
@@ -23,7 +21,7 @@ public class ScriptTests
 	static void Hold(KeyCode key, float seconds)
 	{
 		Input.held.Add(key);
-		for (int n = (int)Math.Round(seconds / Frame); n > 0; n--) Host.Step(Frame);
+		for (int n = (int)Math.Round(seconds / Program.FrameTime); n > 0; n--) Host.Step(Program.FrameTime);
 		Input.held.Remove(key);
 	}
 
@@ -41,7 +39,7 @@ public class ScriptTests
 		Assert.Equal(3, CharCounts()['\r']);
 		Assert.False(CharCounts().ContainsKey(','));
 
-		Hold(KeyCode.M, Frame * 2);
+		Hold(KeyCode.M, Program.FrameTime * 2);
 		Assert.Equal(4, CharCounts()['a']);
 		Assert.Equal("ab\ré\n4 4", Debug.lines[Debug.lines.Count - 1]);
 	}
@@ -52,7 +50,7 @@ public class ScriptTests
 		PathRaw.data = new int[256, 1];
 		PathRaw.data[3, 0] = 9;
 		Start("CreatePathRaw", "1\t5\t6\n", "0\t7");
-		Hold(KeyCode.U, Frame);
+		Hold(KeyCode.U, Program.FrameTime);
 
 		Assert.Equal(new[] { 256, 2 }, new[] { PathRaw.data.GetLength(0), PathRaw.data.GetLength(1) });
 		Assert.Equal(new[] { 0, 7, 9 }, new[] { PathRaw.data[0, 0], PathRaw.data[1, 0], PathRaw.data[3, 0] });
@@ -64,7 +62,7 @@ public class ScriptTests
 	{
 		PathRaw.data = null;
 		Start("CreatePathRaw", "0\t1\n", "2\t1");
-		Assert.Throws<IndexOutOfRangeException>(() => Hold(KeyCode.U, Frame));
+		Assert.Throws<IndexOutOfRangeException>(() => Hold(KeyCode.U, Program.FrameTime));
 		Assert.Equal(-1, PathRaw.data[0, 1]);
 	}
 
